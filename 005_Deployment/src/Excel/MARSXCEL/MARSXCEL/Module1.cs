@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Json;
 using Microsoft.Win32;
-using Excel = Microsoft.Office.Interop.Excel;
 using quateZa;
 
 namespace velmeNia
