@@ -413,5 +413,37 @@ namespace velmeNia.gfMarsQb003 {
         public global::System.Threading.Tasks.Task<string> gfMrpMakeReqsScheduleQbXmlAsync(string accessKey, System.DateTime startDate) {
             return base.Channel.gfMrpMakeReqsScheduleQbXmlAsync(accessKey, startDate);
         }
+        
+        public string gfGetRegistrationAccessRights(string accessKey) {
+            return base.Channel.gfGetRegistrationAccessRights(accessKey);
+        }
+        
+        public global::System.Threading.Tasks.Task<string> gfGetRegistrationAccessRightsAsync(string accessKey) {
+            return base.Channel.gfGetRegistrationAccessRightsAsync(accessKey);
+        }
+        
+        public string gfCheckSubscription(string accessKey) {
+            return base.Channel.gfCheckSubscription(accessKey);
+        }
+        
+        public global::System.Threading.Tasks.Task<string> gfCheckSubscriptionAsync(string accessKey) {
+            return base.Channel.gfCheckSubscriptionAsync(accessKey);
+        }
+        
+        public string gfGetRegistrationUserId(string accessKey) {
+            return base.Channel.gfGetRegistrationUserId(accessKey);
+        }
+        
+        public global::System.Threading.Tasks.Task<string> gfGetRegistrationUserIdAsync(string accessKey) {
+            return base.Channel.gfGetRegistrationUserIdAsync(accessKey);
+        }
+        
+        public string gfUpdateRegistrationAccessRights(string rowKey, string accessRights, string subscriptionId) {
+            return base.Channel.gfUpdateRegistrationAccessRights(rowKey, accessRights, subscriptionId);
+        }
+        
+        public global::System.Threading.Tasks.Task<string> gfUpdateRegistrationAccessRightsAsync(string rowKey, string accessRights, string subscriptionId) {
+            return base.Channel.gfUpdateRegistrationAccessRightsAsync(rowKey, accessRights, subscriptionId);
+        }
     }
 }
