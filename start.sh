@@ -1,12 +1,15 @@
 #!/usr/bin/env bash
-# Starts MARS XCEL with the stand-ins it needs: builds, starts the cloud service's stand-in,
+# Starts MARS XCEL with the stand-ins it needs: builds, opens a company file in the QuickBooks stand-in
+# (MARS_QB_COMPANY_FILE, the sample company unless set), starts the cloud service's stand-in,
 # runs the program (under Xvfb where there is no display), and stops the stand-in after.
 set -eu
 cd "$(dirname "$0")"
 dotnet build MARS.sln -nologo -v q
+export MARS_QB_COMPANY_FILE="$(realpath "${MARS_QB_COMPANY_FILE:-stubs/QuickBooks/SampleCompany.xml}")"
 (cd stubs/CloudService/bin/Debug/net48 && exec mono CloudService.exe) &
 cloud=$!
 trap 'kill -INT $cloud 2>/dev/null; wait $cloud || true' EXIT
 run=""
 [ -n "${DISPLAY:-}" ] || run="xvfb-run -a"
-$run mono 005_Deployment/bin/Debug/net48/MARSXCEL.exe
+cd 005_Deployment/bin/Debug/net48
+$run mono MARSXCEL.exe

@@ -8,7 +8,7 @@ namespace belroTro
 	using System.Xml;
 	using Interop.QBXMLRP2;
 	using QBFC13Lib;
-	using quateZa.tables;
+	using static quateZa.tables;
 	using System.Collections;
 	public class QbXmlRequestProcessor
 	{
@@ -463,7 +463,7 @@ namespace belroTro
 			invoicerq.AppendChild(txndaterange);
 
 			txndaterange.AppendChild(doc.CreateElement("FromTxnDate")).InnerText = ps.Date.ToString("yyyy-MM-dd");
-			txndaterange.AppendChild(doc.CreateElement("ToTxnDate")).InnerText = "2098-12-31";
+			txndaterange.AppendChild(doc.CreateElement("ToTxnDate")).InnerText = pe.Date.ToString("yyyy-MM-dd");
 
 			// return LineItems
 			invoicerq.AppendChild(doc.CreateElement("IncludeLineItems")).InnerText = "1";
@@ -1786,7 +1786,7 @@ namespace belroTro
 
 		check.AppendChild(doc.CreateElement("TxnDate")).InnerText = strDate;
 
-		check.AppendChild(doc.CreateElement("Memo")).InnerText = refNumber;
+		check.AppendChild(doc.CreateElement("Memo")).InnerText = memo;
 		check.AppendChild(doc.CreateElement("IsToBePrinted")).InnerText = "false";
 
 		XmlElement expenseline = doc.CreateElement("ExpenseLineAdd");
