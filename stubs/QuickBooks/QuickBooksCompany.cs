@@ -206,10 +206,23 @@ namespace QuickBooksStandIn
                     reference.AppendChild(company.CreateElement("FullName")).InnerText = Text(listed, "FullName") ?? Text(listed, "Name");
             }
 
+            // QuickBooks answers an order's open state before its lines, and each line's progress.
+            string[] openState = type == "PurchaseOrder" ? new[] { "IsFullyReceived", "ReceivedQuantity" } : type == "SalesOrder" ? new[] { "IsFullyInvoiced", "Invoiced" } : null;
+            XmlElement firstLine = ret.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.Name.EndsWith("LineAdd"));
+            if (openState != null && firstLine != null)
+            {
+                ret.InsertBefore(company.CreateElement("IsManuallyClosed"), firstLine).InnerText = "false";
+                ret.InsertBefore(company.CreateElement(openState[0]), firstLine).InnerText = "false";
+            }
             foreach (XmlElement line in ret.ChildNodes.OfType<XmlElement>().Where(e => e.Name.EndsWith("LineAdd")).ToList())
             {
                 XmlElement lineRet = Rename(line, line.Name.Substring(0, line.Name.Length - 3) + "Ret");
                 lineRet.PrependChild(company.CreateElement("TxnLineID")).InnerText = NewId();
+                if (openState != null)
+                {
+                    lineRet.AppendChild(company.CreateElement(openState[1])).InnerText = "0";
+                    lineRet.AppendChild(company.CreateElement("IsManuallyClosed")).InnerText = "false";
+                }
                 ret.ReplaceChild(lineRet, line);
             }
 

@@ -34,7 +34,7 @@ namespace velmeNia
             rtn_msg = "";
 
             itemsCheckList.Clear();
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
             quateZa.tables.GFTEMP03 sopData = new tables.GFTEMP03();
             int i = 0;
 
@@ -641,7 +641,7 @@ namespace velmeNia
             long counter = 1;
             decimal frmBarUpdate;
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
             salesDemandTrx tsales = new salesDemandTrx();
             quateZa.tables.GFTEMP03 sopData = new tables.GFTEMP03();
             quateZa.tables.GFBMSCH1 wkArea = new tables.GFBMSCH1();
@@ -687,7 +687,7 @@ namespace velmeNia
                         qbLib.gfGetSitesItemQuantities("", mbsParms.selectedSites, tsales.ITEMNMBR, ref rtn_msg, ref wkArea, ref venInfo, ref e);
                     }
 
-                    qbLib.gfGetItemType("", tsales.ITEMNMBR, ref itemType, ref rtn_msg);
+                    qbLib.gfGetItemType("", tsales.ITEMNMBR, out itemType, ref rtn_msg);
                     if (!gfItemIsAssembly(tsales.ITEMNMBR, ref e))
                     {
                         gfAddItemMaster(ref itemMaster, ref itemAssembly, tsales.ITEMNMBR, wkArea.ITEMDESC, wkArea.QTYONHND,
@@ -778,7 +778,7 @@ namespace velmeNia
         {
             bool isAssembly = false;
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             string errStatus = "";
             string invAssXML = "";
@@ -809,7 +809,7 @@ namespace velmeNia
         {
             bool isAssembly = false;
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             // Get Item info
             string rtn_msg = "";
@@ -845,7 +845,7 @@ namespace velmeNia
             quateZa.tables.GFVENIFO venInfo = new tables.GFVENIFO();
             quateZa.procs procs = new procs();
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             procs.gftemp03_clear(ref sopData);
             salesDemandTrx tSales = new salesDemandTrx();
@@ -979,7 +979,7 @@ namespace velmeNia
                 }
                 else
                 {
-                    qbLib.gfGetItemType("", tSales.ITEMNMBR, ref itemType, ref rtn_msg);
+                    qbLib.gfGetItemType("", tSales.ITEMNMBR, out itemType, ref rtn_msg);
                     if (itemType == "ItemInventory" || itemType == "ItemAssembly")
                     {
                         itemFound = false;
@@ -1106,11 +1106,11 @@ namespace velmeNia
 
             decimal purchaseUnits, itemCost = 0, itemPrice = 0;
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             if (prefVendId.Length > 5)
             {
-                qbLib.gfGetVendorShipModes("", prefVendId, ref rtn_msg, ref normalShipMode, ref rushShipMode);
+                qbLib.gfGetVendorShipModes("", prefVendId, ref rtn_msg, out normalShipMode, out rushShipMode);
             }
 
             purchaseUnits = gfGetPurchaseUnitsForPO(itemNmbr);
@@ -1128,7 +1128,7 @@ namespace velmeNia
         {
             string rtn_msg = "";
             string response = "";
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             string cmptItmListId = "", cmptItemNmbr = "";
             decimal complementQty = 0;
@@ -1220,7 +1220,7 @@ namespace velmeNia
                                                 qbLib.gfGetSitesItemQuantities("", mbsParms.selectedSites, cmptItmListId, ref rtn_msg, ref wkArea, ref venInfo, ref e);
                                             }
 
-                                            qbLib.gfGetItemType("", cmptItmListId, ref itemType, ref rtn_msg);
+                                            qbLib.gfGetItemType("", cmptItmListId, out itemType, ref rtn_msg);
                                             if (!gfItemIsAssembly(cmptItmListId, ref e))
                                             {
                                                 gfAddItemMaster(ref itemMaster, ref itemAssembly, cmptItmListId, wkArea.ITEMDESC, wkArea.QTYONHND,
@@ -1256,7 +1256,7 @@ namespace velmeNia
 
             int vendNo = 1;
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
             string type1 = "";
             quateZa.tables.GFBMSCH1 wkArea = new tables.GFBMSCH1();
             quateZa.tables.GFVENIFO venInfo = new tables.GFVENIFO();
@@ -1384,7 +1384,7 @@ namespace velmeNia
                                                     wrkTExplosionSUM.GF_Unexploded_Itm = 0;
                                                 }
 
-                                                qbLib.gfGetItemType("", tExplosionSUM1.CMPTITNM, ref type1, ref rtn_msg);
+                                                qbLib.gfGetItemType("", tExplosionSUM1.CMPTITNM, out type1, ref rtn_msg);
 
                                                 if (type1 == "ItemInventory" || type1 == "ItemAssembly")
                                                 {
@@ -1501,13 +1501,13 @@ namespace velmeNia
             string vendorId = "", vendorName = "";
             salesDemandTrx tSales = new salesDemandTrx();
             explosionWorkSummary tExplosionSUM = new explosionWorkSummary();
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             tSales = (salesDemandTrx)sales[salesIdx];
             tExplosionSUM = (explosionWorkSummary)explosionSUM[explIdx];
 
             string vendorMsg = "";
-            qbLib.gfGetPreferredVendor("", tExplosionSUM.CMPTITNM, ref vendorMsg, ref vendorId, ref vendorName);
+            qbLib.gfGetPreferredVendor("", tExplosionSUM.CMPTITNM, ref vendorMsg, out vendorId, out vendorName);
 
             if (vendorName.Length > 0)
             {
@@ -1547,7 +1547,7 @@ namespace velmeNia
             int i = 0;
             long counter = 1;
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
             
 
             try
@@ -1643,7 +1643,7 @@ namespace velmeNia
             explosionWorkDetail tExplosionDTL1 = new explosionWorkDetail();
             explosionWorkDetail tExplosionDTL2 = new explosionWorkDetail();
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             explosionWorkDetail.sortOrder = explosionWorkDetail.sortMethod.ItemPonumberType;
             explosionDTL.Sort();
@@ -1707,7 +1707,7 @@ namespace velmeNia
 
             int counter;
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             explosionWorkDetail.sortOrder = explosionWorkDetail.sortMethod.ItemDateType;
             explosionDTL.Sort();
@@ -1842,7 +1842,7 @@ namespace velmeNia
                             remainsAvail = remainsAvail - tExplosionDTL.QUANTITY + tExplosionDTL.SUGGESTED;
 
 
-                            qbLib.gfGetPreferredVendor("", tExplosionDTL.CMPTITNM, ref vendorMsg, ref vendorID, ref vendorName);
+                            qbLib.gfGetPreferredVendor("", tExplosionDTL.CMPTITNM, ref vendorMsg, out vendorID, out vendorName);
 
                             if (vendorName.Length > 0)
                             {
@@ -1884,7 +1884,7 @@ namespace velmeNia
                         tExplosionDTL.SUGGESTED = remainsAvail;
                         remainsAvail = remainsAvail + tExplosionDTL.QTYONHND - tExplosionDTL.QUANTITY;
 
-                        qbLib.gfGetPreferredVendor("", tExplosionDTL.CMPTITNM, ref vendorMsg, ref vendorID, ref vendorName);
+                        qbLib.gfGetPreferredVendor("", tExplosionDTL.CMPTITNM, ref vendorMsg, out vendorID, out vendorName);
 
                         if (vendorName.Length > 0)
                         {
@@ -2012,12 +2012,28 @@ namespace velmeNia
 
                 frmMain.Refresh();
             }
+            if (remainsAvail > 0)   // the last item's suggestion
+            {
+                tExplosionDTL.SUGGESTED = remainsAvail;
+                explosionDTL.Add(new explosionWorkDetail(tExplosionDTL.ReqShipDate, "SUGGESTED", 5, tExplosionDTL.VENDNMBR,
+                                       tExplosionDTL.VENDNAME, tExplosionDTL.PONUMBER, tExplosionDTL.LNITMSEQ, tExplosionDTL.DOCID,
+                                       tExplosionDTL.ITEMNMBR, tExplosionDTL.ITEMNAME, tExplosionDTL.CMPTITNM, tExplosionDTL.CMPTNAME,
+                            tExplosionDTL.GF_Production_Lead_Time, tExplosionDTL.GF_Ship_Lead_Time, 0, tExplosionDTL.GF_QOHCtl, tExplosionDTL.TOTREQS,
+                            tExplosionDTL.NETREQS, tExplosionDTL.QTYONHND, 0, tExplosionDTL.SUGGESTED, tExplosionDTL.DATE1, tExplosionDTL.TIME1,
+                            tExplosionDTL.VENDNMBR, tExplosionDTL.VENDNAME, tExplosionDTL.RCVQTY, tExplosionDTL.SHIPDATE, tExplosionDTL.SHIPMODE));
+            }
         }
 
         /*--------------------------- Get Purchase Suggested Units ------------------------------*/
         public decimal gfGetPurchaseUnits(string itemNo, decimal netReqs)
         {
             decimal purchaseUnits = 0;
+
+            if (netReqs > 0)
+            {
+                decimal unitsOfPurchase = Math.Max(gfGetPurchaseUnitsForPO(itemNo), 1);
+                purchaseUnits = Math.Ceiling(netReqs / unitsOfPurchase) * unitsOfPurchase;
+            }
 
             return purchaseUnits;
         }
@@ -2032,16 +2048,16 @@ namespace velmeNia
 
             System.Collections.ArrayList unitsOfMeasuresRelationships = new System.Collections.ArrayList();
             System.Collections.ArrayList unitsOfMeasures1 = new System.Collections.ArrayList();
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             try
             {
-                qbLib.gfGetItemUnitsOfPurchase("", itemNmbr, ref rtn_msg, ref purchaseUnits, ref itemUnitsOfPurchase);
-                qbLib.gfGetUnitsOfMeasure("", itemUnitsOfPurchase, ref rtn_msg, ref unitMdesc1, ref unitsOfMeasuresRelationships, ref unitsOfMeasures1);
+                qbLib.gfGetItemUnitsOfPurchase("", itemNmbr, ref rtn_msg, out purchaseUnits, out itemUnitsOfPurchase);
+                qbLib.gfGetUnitsOfMeasure("", itemUnitsOfPurchase, ref rtn_msg, out unitMdesc1, ref unitsOfMeasuresRelationships, ref unitsOfMeasures1);
 
                 if (purchaseUnits < 2)
                 {
-                    qbLib.gfGetItemQtyPriceBreak("", itemNmbr, ref rtn_msg, ref purchaseUnits);
+                    qbLib.gfGetItemQtyPriceBreak("", itemNmbr, ref rtn_msg, out purchaseUnits);
                 }
             }
 
@@ -2063,12 +2079,12 @@ namespace velmeNia
 
             System.Collections.ArrayList unitsOfMeasuresRelationships = new System.Collections.ArrayList();
             System.Collections.ArrayList unitsOfMeasures1 = new System.Collections.ArrayList();
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             try
             {
-                qbLib.gfGetItemUnitsOfPurchase("", itemNmbr, ref rtn_msg, ref purchaseUnits1, ref itemUnitsOfPurchase);
-                qbLib.gfGetUnitsOfMeasure("", itemUnitsOfPurchase, ref rtn_msg, ref unitMdesc1, ref unitsOfMeasuresRelationships, ref unitsOfMeasures1);
+                qbLib.gfGetItemUnitsOfPurchase("", itemNmbr, ref rtn_msg, out purchaseUnits1, out itemUnitsOfPurchase);
+                qbLib.gfGetUnitsOfMeasure("", itemUnitsOfPurchase, ref rtn_msg, out unitMdesc1, ref unitsOfMeasuresRelationships, ref unitsOfMeasures1);
 
                 for (int i = 0; i < unitsOfMeasures1.Count; i++)
                 {
@@ -2113,7 +2129,7 @@ namespace velmeNia
         {
             decimal frmBarUpdate;
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
             quateZa.tables.GFPODETL tPoListItem = new tables.GFPODETL();
             quateZa.procs procs = new procs();
 
@@ -2278,7 +2294,7 @@ namespace velmeNia
                                             tPoListItem.QUANTITY = quantity;
                                             if (quantity > 0)
                                             {
-                                                pendingDevRqs = qbLib.gfGetItemQOH("", tPoListItem.ITEMNMBR, ref rtn_msg, ref packingSlip);
+                                                pendingDevRqs = qbLib.gfGetItemQOH("", tPoListItem.ITEMNMBR, ref rtn_msg, out packingSlip);
                                                 explosionDTL.Add(new explosionWorkDetail(tPoListItem.PRMDATE, "", 4,
                                                                                      tPoListItem.VENDORID, tPoListItem.VENDNAME, tPoListItem.PORDNMBR, 999, "",
                                                                                      tPoListItem.ITEMNMBR, tPoListItem.ITEMDESC, tPoListItem.ITEMNMBR, tPoListItem.ITEMDESC,
@@ -2324,7 +2340,7 @@ namespace velmeNia
         {
             decimal frmBarUpdate;
 
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
             quateZa.tables.GFPODETL tPoListItem = new tables.GFPODETL();
             quateZa.procs procs = new procs();
 
@@ -2414,7 +2430,7 @@ namespace velmeNia
                                 {
                                     tPoListItem.QUANTITY = quantity;
 
-                                    pendingDevRqs = qbLib.gfGetItemQOH("", tPoListItem.ITEMNMBR, ref rtn_msg, ref packingSlip);
+                                    pendingDevRqs = qbLib.gfGetItemQOH("", tPoListItem.ITEMNMBR, ref rtn_msg, out packingSlip);
                                     explosionDTL.Add(new explosionWorkDetail(tPoListItem.PRMDATE, "", 4,
                                                                              "", "", tPoListItem.PORDNMBR, 888, "", tPoListItem.ITEMNMBR, tPoListItem.ITEMDESC, tPoListItem.ITEMNMBR, tPoListItem.ITEMDESC,
                                                                              0, 0, tPoListItem.QUANTITY, 0, 0, 0, pendingDevRqs, 0, 0, DateTime.Now.Date, DateTime.Now.Date,
@@ -2593,7 +2609,7 @@ namespace velmeNia
         {
             string rtn_msg = "";
             tables.GFVENIFO venAvgCycleInfo = new tables.GFVENIFO();
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
             long vendorLeadTimes = 0;
 
             qbLib.gfGetVendorInfo("1", vendorID, ref rtn_msg, ref venAvgCycleInfo);
@@ -2612,18 +2628,18 @@ namespace velmeNia
         public int gfGetProductonLeadTime(string listID)
         {
             string rtn_msg = "", lmDescP = "";
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
-            return qbLib.gfGetItemLevelLeadTime("", listID, ref rtn_msg, ref lmDescP);
+            return qbLib.gfGetItemLevelLeadTime("", listID, ref rtn_msg, out lmDescP);
         }
 
         public string gfGetShipMode(string vendorID, DateTime reportDate, DateTime shipDate)
         {
             string shipMode = "";
             string rtn_msg = "", normalModes = "", rushModes = "";
-            belroTro.prc qbLib = new belroTro.prc();
+            belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
-            qbLib.gfGetVendorShipModes("", vendorID, ref rtn_msg, ref normalModes, ref rushModes);
+            qbLib.gfGetVendorShipModes("", vendorID, ref rtn_msg, out normalModes, out rushModes);
             if (reportDate > shipDate)
             {
                 shipMode = rushModes;

@@ -421,4 +421,112 @@ namespace velmeNia
             throw new ArgumentException("This object is not a itemAssembly.");
         }
     }
+
+    public struct salesDemandTrx : IComparable
+    {
+        private DateTime _ReqShipDate;
+        private String _SOPNUMBE;
+        private Int32 _SOPTYPE;
+        private String _CUSTNMBR;
+        private String _CUSTNAME;
+        private String _PONUMBER;
+        private Int32 _LNITMSEQ;
+        private String _DOCID;
+        private String _ITEMNMBR;
+        private String _ITEMNAME;
+        private Int32 _GF_Production_Lead_Time;
+        private Int32 _GF_Ship_Lead_Time;
+        private Decimal _QUANTITY;
+        private DateTime _DATE1;
+        private DateTime _TIME1;
+        private String _VENDNMBR;
+        private String _VENDNAME;
+        private Decimal _RCVQTY;
+        private DateTime _SHIPDATE;
+        private String _SHIPMODE;
+        private static sortMethod _sortOrder;
+
+        public enum sortMethod
+        {
+            dateItemOrder = 0
+        }
+
+        public DateTime ReqShipDate { get { return _ReqShipDate; } set { _ReqShipDate = value; } }
+        public String SOPNUMBE { get { return _SOPNUMBE; } set { _SOPNUMBE = value; } }
+        public Int32 SOPTYPE { get { return _SOPTYPE; } set { _SOPTYPE = value; } }
+        public String CUSTNMBR { get { return _CUSTNMBR; } set { _CUSTNMBR = value; } }
+        public String CUSTNAME { get { return _CUSTNAME; } set { _CUSTNAME = value; } }
+        public String PONUMBER { get { return _PONUMBER; } set { _PONUMBER = value; } }
+        public Int32 LNITMSEQ { get { return _LNITMSEQ; } set { _LNITMSEQ = value; } }
+        public String DOCID { get { return _DOCID; } set { _DOCID = value; } }
+        public String ITEMNMBR { get { return _ITEMNMBR; } set { _ITEMNMBR = value; } }
+        public String ITEMNAME { get { return _ITEMNAME; } set { _ITEMNAME = value; } }
+        public Int32 GF_Production_Lead_Time { get { return _GF_Production_Lead_Time; } set { _GF_Production_Lead_Time = value; } }
+        public Int32 GF_Ship_Lead_Time { get { return _GF_Ship_Lead_Time; } set { _GF_Ship_Lead_Time = value; } }
+        public Decimal QUANTITY { get { return _QUANTITY; } set { _QUANTITY = value; } }
+        public DateTime DATE1 { get { return _DATE1; } set { _DATE1 = value; } }
+        public DateTime TIME1 { get { return _TIME1; } set { _TIME1 = value; } }
+        public String VENDNMBR { get { return _VENDNMBR; } set { _VENDNMBR = value; } }
+        public String VENDNAME { get { return _VENDNAME; } set { _VENDNAME = value; } }
+        public Decimal RCVQTY { get { return _RCVQTY; } set { _RCVQTY = value; } }
+        public DateTime SHIPDATE { get { return _SHIPDATE; } set { _SHIPDATE = value; } }
+        public String SHIPMODE { get { return _SHIPMODE; } set { _SHIPMODE = value; } }
+
+        public static sortMethod sortOrder
+        {
+            get { return _sortOrder; }
+            set { _sortOrder = value; }
+        }
+
+        public salesDemandTrx(DateTime ReqShipDate, String SOPNUMBE, Int32 SOPTYPE, String CUSTNMBR, String CUSTNAME, String PONUMBER, Int32 LNITMSEQ, String DOCID, String ITEMNMBR, String ITEMNAME, Int32 GF_Production_Lead_Time, Int32 GF_Ship_Lead_Time, Decimal QUANTITY, DateTime DATE1, DateTime TIME1, String VENDNMBR, String VENDNAME, Decimal RCVQTY, DateTime SHIPDATE, String SHIPMODE)
+        {
+            _ReqShipDate = ReqShipDate;
+            _SOPNUMBE = SOPNUMBE;
+            _SOPTYPE = SOPTYPE;
+            _CUSTNMBR = CUSTNMBR;
+            _CUSTNAME = CUSTNAME;
+            _PONUMBER = PONUMBER;
+            _LNITMSEQ = LNITMSEQ;
+            _DOCID = DOCID;
+            _ITEMNMBR = ITEMNMBR;
+            _ITEMNAME = ITEMNAME;
+            _GF_Production_Lead_Time = GF_Production_Lead_Time;
+            _GF_Ship_Lead_Time = GF_Ship_Lead_Time;
+            _QUANTITY = QUANTITY;
+            _DATE1 = DATE1;
+            _TIME1 = TIME1;
+            _VENDNMBR = VENDNMBR;
+            _VENDNAME = VENDNAME;
+            _RCVQTY = RCVQTY;
+            _SHIPDATE = SHIPDATE;
+            _SHIPMODE = SHIPMODE;
+        }
+
+        public override String ToString()
+        {
+            return String.Format("{0} {1} {2} {3}", _ITEMNAME, _ReqShipDate.ToString(), _SOPNUMBE, _SOPTYPE.ToString());
+        }
+
+        public Int32 CompareTo(Object obj)
+        {
+            if (obj is salesDemandTrx)
+            {
+                salesDemandTrx other = (salesDemandTrx)obj;
+                switch (_sortOrder)
+                {
+                    case sortMethod.dateItemOrder:
+                        if (_ReqShipDate == other.ReqShipDate)
+                        {
+                            return _ITEMNMBR.CompareTo(other.ITEMNMBR);
+                        }
+                        return _ReqShipDate.CompareTo(other.ReqShipDate);
+
+                    default:
+                        return 0;
+                }
+            }
+
+            throw new ArgumentException("This object is not a salesDemandTrx.");
+        }
+    }
 }
