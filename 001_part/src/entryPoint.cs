@@ -13,8 +13,8 @@ namespace gfMarsAccessVerification
     [ClassInterface(ClassInterfaceType.AutoDual)]
     public class entryPoint
     {
-        gfMarsAccessVerification.gfMarsProdConfigXm.Service1Client cl1 = new gfMarsAccessVerification.gfMarsProdConfigXm.Service1Client();
-        gfMarsAccessVerification.gfMarsQb003.Service1Client cl2 = new gfMarsAccessVerification.gfMarsQb003.Service1Client();
+        velmeNia.gfMarsProdConfigXm.Service1Client cl1 = new velmeNia.gfMarsProdConfigXm.Service1Client();
+        velmeNia.gfMarsQb003.Service1Client cl2 = new velmeNia.gfMarsQb003.Service1Client();
         gfMarsErrorsWarningsInfoMsgsLib.gfMarsErrorsWarningsInfoMsgsLib messages = new gfMarsErrorsWarningsInfoMsgsLib.gfMarsErrorsWarningsInfoMsgsLib();
         private string accessKey;
 
@@ -193,7 +193,7 @@ namespace gfMarsAccessVerification
                     else if (mnpAccess == "Trial")
                         extendDate = Convert.ToDateTime(Rights_extendDays_extendDate[1]);
 
-                    baseKey3 = baseKey.OpenSubKey("SOFTWARE\\ValneLorCloud\\" + "\\" + productCode, Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                    baseKey3 = baseKey.OpenSubKey("SOFTWARE\\ValneLorCloud\\" + productCode, Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
 
                     // gfReadMnpAccessRights 
                     try
@@ -476,7 +476,7 @@ namespace gfMarsAccessVerification
                     Microsoft.Win32.RegistryKey baseKey3;
 
                     baseKey = Microsoft.Win32.Registry.LocalMachine;
-                    baseKey3 = baseKey.OpenSubKey("SOFTWARE\\ValneLorCloud\\" + "\\" + productCode, false);
+                    baseKey3 = baseKey.OpenSubKey("SOFTWARE\\ValneLorCloud\\" + productCode, false);
 
                     // gfReadMnpAccessRights 
                     try
@@ -565,7 +565,7 @@ namespace gfMarsAccessVerification
                 Microsoft.Win32.RegistryKey baseKey3;
 
                 baseKey = Microsoft.Win32.Registry.LocalMachine;
-                baseKey3 = baseKey.OpenSubKey("SOFTWARE\\ValneLorCloud\\" + "\\" + productCode, Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.ExecuteKey);
+                baseKey3 = baseKey.OpenSubKey("SOFTWARE\\ValneLorCloud\\" + productCode, Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.ExecuteKey);
                 if (baseKey3 != null)
                 {
                     object rValue = baseKey3.GetValue("AccessKey", "NF");
@@ -597,7 +597,7 @@ namespace gfMarsAccessVerification
             Microsoft.Win32.RegistryKey baseKey3;
 
             baseKey = Microsoft.Win32.Registry.LocalMachine;
-            baseKey3 = baseKey.OpenSubKey("SOFTWARE\\ValneLorCloud\\" + "\\" + productCode, Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.ExecuteKey);
+            baseKey3 = baseKey.OpenSubKey("SOFTWARE\\ValneLorCloud\\" + productCode, Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.ExecuteKey);
             if (baseKey3 != null)
             {
                 object rValue = baseKey3.GetValue("CompanyName", "NF");
