@@ -1977,12 +1977,7 @@ namespace velmeNia
                 else if (remainsAvail > 0)
                 {
                     tExplosionDTL.SUGGESTED = remainsAvail;
-                    explosionDTL.Add(new explosionWorkDetail(tExplosionDTL.ReqShipDate, "SUGGESTED", 5, tExplosionDTL.VENDNMBR,
-                                           tExplosionDTL.VENDNAME, tExplosionDTL.PONUMBER, tExplosionDTL.LNITMSEQ, tExplosionDTL.DOCID,
-                                           tExplosionDTL.ITEMNMBR, tExplosionDTL.ITEMNAME, tExplosionDTL.CMPTITNM, tExplosionDTL.CMPTNAME,
-                                tExplosionDTL.GF_Production_Lead_Time, tExplosionDTL.GF_Ship_Lead_Time, 0, tExplosionDTL.GF_QOHCtl, tExplosionDTL.TOTREQS,
-                                tExplosionDTL.NETREQS, tExplosionDTL.QTYONHND, 0, tExplosionDTL.SUGGESTED, tExplosionDTL.DATE1, tExplosionDTL.TIME1,
-                                tExplosionDTL.VENDNMBR, tExplosionDTL.VENDNAME, tExplosionDTL.RCVQTY, tExplosionDTL.SHIPDATE, tExplosionDTL.SHIPMODE));
+                    gfAddSuggestedOrder(ref explosionDTL, tExplosionDTL);
 
                     remainsAvail = tExplosionDTL1.SUGGESTED;
                 }
@@ -2015,13 +2010,18 @@ namespace velmeNia
             if (remainsAvail > 0)   // the last item's suggestion
             {
                 tExplosionDTL.SUGGESTED = remainsAvail;
-                explosionDTL.Add(new explosionWorkDetail(tExplosionDTL.ReqShipDate, "SUGGESTED", 5, tExplosionDTL.VENDNMBR,
-                                       tExplosionDTL.VENDNAME, tExplosionDTL.PONUMBER, tExplosionDTL.LNITMSEQ, tExplosionDTL.DOCID,
-                                       tExplosionDTL.ITEMNMBR, tExplosionDTL.ITEMNAME, tExplosionDTL.CMPTITNM, tExplosionDTL.CMPTNAME,
-                            tExplosionDTL.GF_Production_Lead_Time, tExplosionDTL.GF_Ship_Lead_Time, 0, tExplosionDTL.GF_QOHCtl, tExplosionDTL.TOTREQS,
-                            tExplosionDTL.NETREQS, tExplosionDTL.QTYONHND, 0, tExplosionDTL.SUGGESTED, tExplosionDTL.DATE1, tExplosionDTL.TIME1,
-                            tExplosionDTL.VENDNMBR, tExplosionDTL.VENDNAME, tExplosionDTL.RCVQTY, tExplosionDTL.SHIPDATE, tExplosionDTL.SHIPMODE));
+                gfAddSuggestedOrder(ref explosionDTL, tExplosionDTL);
             }
+        }
+
+        private void gfAddSuggestedOrder(ref ArrayList explosionDTL, explosionWorkDetail tExplosionDTL)
+        {
+            explosionDTL.Add(new explosionWorkDetail(tExplosionDTL.ReqShipDate, "SUGGESTED", 5, tExplosionDTL.VENDNMBR,
+                                           tExplosionDTL.VENDNAME, tExplosionDTL.PONUMBER, tExplosionDTL.LNITMSEQ, tExplosionDTL.DOCID,
+                                           tExplosionDTL.ITEMNMBR, tExplosionDTL.ITEMNAME, tExplosionDTL.CMPTITNM, tExplosionDTL.CMPTNAME,
+                                tExplosionDTL.GF_Production_Lead_Time, tExplosionDTL.GF_Ship_Lead_Time, 0, tExplosionDTL.GF_QOHCtl, tExplosionDTL.TOTREQS,
+                                tExplosionDTL.NETREQS, tExplosionDTL.QTYONHND, 0, tExplosionDTL.SUGGESTED, tExplosionDTL.DATE1, tExplosionDTL.TIME1,
+                                tExplosionDTL.VENDNMBR, tExplosionDTL.VENDNAME, tExplosionDTL.RCVQTY, tExplosionDTL.SHIPDATE, tExplosionDTL.SHIPMODE));
         }
 
         /*--------------------------- Get Purchase Suggested Units ------------------------------*/
