@@ -12,7 +12,7 @@ export MONO_REGISTRY_PATH="$PWD/005_Deployment/bin/registry"
 [ -d "$MONO_REGISTRY_PATH" ] || cp -r stubs/Registry "$MONO_REGISTRY_PATH"
 (cd stubs/CloudService/bin/Debug/net48 && exec mono CloudService.exe) &
 cloud=$!
-trap 'kill -INT $cloud 2>/dev/null; wait $cloud || true' EXIT
+trap 'kill -TERM $cloud 2>/dev/null; wait $cloud || true' EXIT
 run=""
 [ -n "${DISPLAY:-}" ] || run="xvfb-run -a"
 cd 005_Deployment/bin/Debug/net48
