@@ -166,7 +166,7 @@ namespace MARS.Tests
         [Fact]
         public void NoOpenDemandIsSaidInsteadOfRunningOn()
         {
-            TestCompany.Open(TestCompany.Lists);
+            TestCompany.Open(TestCompany.Lists + TestCompany.SalesOrder("SO9", "9", today, ship, "C1", "", "SV1", "Setup", 1));
             main.gfRunMRP();
             Assert.StartsWith("No open sales demand", StatusText());
         }
