@@ -97,6 +97,10 @@ namespace MARS.Tests
 
             Assert.StartsWith("<MarsAccessRsp><AccessStatus>Closed</AccessStatus><AccessMsg>E009 - Your access status is 'Closed.'", rsp);
             Assert.Contains("MN1112223\tgfMarsAccessVerification\tcheckRegistration\tProcess", cloud.Log());
+
+            rsp = access.checkRegistration("<MarsAccessRq><ProductCode>" + productCode + "</ProductCode><CompanyName>x</CompanyName>");
+            Assert.StartsWith("<MarsAccessRsp><AccessStatus>Error</AccessStatus>", rsp);
+            Assert.Contains("NOACCESSKEY\tgfMarsAccessVerification\tcheckRegistration\tError", cloud.Log());
         }
 
         [Fact]

@@ -401,6 +401,7 @@ namespace gfMarsAccessVerification
         {
             string mnpAccess = "";
             string productCode = "";
+            accessKey = "";
 
             mnpAccess = "Error";
 
