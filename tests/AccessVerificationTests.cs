@@ -66,6 +66,15 @@ namespace MARS.Tests
         }
 
         [Fact]
+        public void SetupRegistrationRegistersTheProgramsProductCode()
+        {
+            string msg = new velmeNia.frmRegistration().gfProcessRegistration();
+
+            Assert.StartsWith("E009 - Your access status is 'Closed.'", msg);
+            Assert.StartsWith("MN", (string)Registry.LocalMachine.OpenSubKey("SOFTWARE\\ValneLorCloud\\" + velmeNia.mbsParms.mnpProductCode).GetValue("AccessKey"));
+        }
+
+        [Fact]
         public void AnExistingRegistrationKeepsItsAccessKey()
         {
             string xmlResponse = "";

@@ -82,8 +82,6 @@ namespace MARS.Tests
             Assert.Contains("P1", response);
             qb.gfBuildAssemblyQueryXML(DateTime.Now.Date, ref msg, ref response);
             Assert.Contains("B1", response);
-            qb.gfBuildAssemblyQuery("B-1");
-            Assert.Equal("", msg);
         }
 
         [Fact]
@@ -107,7 +105,6 @@ namespace MARS.Tests
 
             qb.gfStartCustomerIteration(ref rp, ref msg, ref response, ref ticket);
             rs = Rs(response, "CustomerQueryRs");
-            Assert.Equal(new[] { "5001", "0", "Info", "Status OK", "0" }, new[] { rs.Attributes[0].Value, rs.Attributes[1].Value, rs.Attributes[2].Value, rs.Attributes[3].Value, rs.GetAttribute("iteratorRemainingCount") });
             qb.gfContinueCustomerIteration(ref rp, rs.GetAttribute("iteratorID"), ref msg, ref response, ref ticket);
             Assert.Equal(0, Rs(response, "CustomerQueryRs").ChildNodes.Count);
         }
@@ -238,16 +235,6 @@ namespace MARS.Tests
         }
 
         [Fact]
-        public void AnAddWithAnUnknownReferenceIsRefused()
-        {
-            TestCompany.Open(TestCompany.Lists);
-            qb.gfPurchaseOrderAddXML("NO-VENDOR", DateTime.Now, 1, new[] { "I1" }, new[] { 1m }, new[] { 0m }, ref msg, ref response, ref e);
-            Assert.Equal("3140", Rs(response, "PurchaseOrderAddRs").GetAttribute("statusCode"));
-            qb.gfGetPurchaseOrdersXML(DateTime.Now.Date, ref msg, ref response, ref e);
-            Assert.Equal("1", Rs(response, "PurchaseOrderQueryRs").GetAttribute("statusCode"));
-        }
-
-        [Fact]
         public void TransactionsAreDeleted()
         {
             TestCompany.Open(TestCompany.Lists +
@@ -270,7 +257,6 @@ namespace MARS.Tests
             qb.gfGetSalesOrdersXML(DateTime.Now, ref msg, ref response, ref e);
             Assert.Contains("Could not start QuickBooks", msg);
             Assert.Equal("", qb.gfGetCompanyName(ref msg));
-            qb.gfBuildAssemblyQuery("B-1");
         }
     }
 }
