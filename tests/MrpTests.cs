@@ -95,7 +95,8 @@ namespace MARS.Tests
                 "<InvoiceRet><TxnID>IN1</TxnID>" + TestCompany.Ref("CustomerRef", "C1", "Bob's Shop") + "<TxnDate>" + today + "</TxnDate><RefNumber>77</RefNumber><ShipDate>" + ship + "</ShipDate><IsPaid>false</IsPaid>" +
                     "<InvoiceLineRet>" + TestCompany.Ref("ItemRef", "I1", "Bolt") + "<Desc>Bolt</Desc><Quantity>7</Quantity></InvoiceLineRet></InvoiceRet>" +
                 "<InvoiceRet><TxnID>IN2</TxnID>" + TestCompany.Ref("CustomerRef", "C1", "Bob's Shop") + "<TxnDate>" + today + "</TxnDate><RefNumber>78</RefNumber><ShipDate>" + ship + "</ShipDate><IsPaid>true</IsPaid>" +
-                    "<InvoiceLineRet>" + TestCompany.Ref("ItemRef", "I1", "Bolt") + "<Desc>Bolt</Desc><Quantity>500</Quantity></InvoiceLineRet></InvoiceRet>" +
+                    "<InvoiceLineRet>" + TestCompany.Ref("ItemRef", "I1", "Bolt") + "<Desc>Bolt</Desc><Quantity>500</Quantity></InvoiceLineRet>" +
+                    "<InvoiceLineGroupRet><InvoiceLineRet>" + TestCompany.Ref("ItemRef", "I1", "Bolt") + "<Desc>Bolt</Desc><Quantity>400</Quantity></InvoiceLineRet></InvoiceLineGroupRet></InvoiceRet>" +
                 "<EstimateRet><TxnID>E1</TxnID>" + TestCompany.Ref("CustomerRef", "C1", "Bob's Shop") + "<TxnDate>" + today + "</TxnDate><RefNumber>E-1</RefNumber><PONumber>PO-7</PONumber><DueDate>" + ship + "</DueDate>" +
                     "<EstimateLineRet>" + TestCompany.Ref("ItemRef", "I1", "Bolt") + "<Desc>Bolt</Desc><Quantity>5</Quantity></EstimateLineRet></EstimateRet>" +
                 "<EstimateRet><TxnID>E2</TxnID>" + TestCompany.Ref("CustomerRef", "C1", "Bob's Shop") + "<TxnDate>" + today + "</TxnDate><RefNumber>E-2</RefNumber><PONumber>PO-9</PONumber><DueDate>" + ship + "</DueDate>" +
@@ -169,6 +170,15 @@ namespace MARS.Tests
             TestCompany.Open(TestCompany.Lists + TestCompany.SalesOrder("SO9", "9", today, ship, "C1", "", "SV1", "Setup", 1));
             main.gfRunMRP();
             Assert.StartsWith("No open sales demand", StatusText());
+
+            // Exploding no demand gives no requirement lines.
+            ArrayList none = new ArrayList(), explosionSUM = new ArrayList(), explosionDTL = new ArrayList();
+            string msg = "", response = "";
+            EventArgs e = EventArgs.Empty;
+            Form2 frm = new Form2();
+            gfMRPLib mrp = new gfMRPLib();
+            mrp.gfProcessCustomerRequirements(ref msg, ref response, main, ref frm, ref none, ref explosionSUM, ref explosionDTL, ref none, ref none, ref e);
+            Assert.Empty(explosionDTL);
         }
 
         [Fact]

@@ -202,7 +202,7 @@ namespace velmeNia
                                                     sopData.LNITMSEQ = k;
                                                     sopData.SOPTYPE = 13; // invoice
                                                     k++;
-                                                    if (sopData.QUANTITY > 0)
+                                                    if ((isPaid == "false") && (sopData.QUANTITY > 0))
                                                     {
                                                         sales.Add(new salesDemandTrx(sopData.ReqShipDate, sopData.SOPNUMBE,
                                                             sopData.SOPTYPE, sopData.CUSTNMBR, cName, cPO, sopData.LNITMSEQ, sopData.DOCID,
@@ -854,7 +854,7 @@ namespace velmeNia
             salesDemandTrx.sortOrder = salesDemandTrx.sortMethod.dateItemOrder;
             sales.Sort();
 
-            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / sales.Count + 1), 4);
+            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (sales.Count + 1)), 4);
 
             for (int i = 0; i < sales.Count; i++)
             {
