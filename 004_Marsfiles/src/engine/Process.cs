@@ -1344,49 +1344,54 @@ namespace belroTro
 				BuildAssemblyAddRq.QuantityToBuild.SetValue((double)qty[i]);
 				BuildAssemblyAddRq.MarkPendingIfRequired.SetValue((bool)true);
 
-				// Do the request
-				sessionManager.OpenConnection("", "MARS Build Assembly");
-				IsConnectionOpen = true;
-				sessionManager.BeginSession("", ENOpenMode.omDontCare);
-				ProgramSessionBegun = true;
-				IMsgSetResponse responseMsgSet = sessionManager.DoRequests(requestMsgSet);
-
-				if (responseMsgSet == null) return;
-				IResponseList responseList = responseMsgSet.ResponseList;
-				if (responseList == null) return;
-
-				for (int r = 0; r < responseList.Count; r++)
+				try
 				{
-					IResponse qbResponse = responseList.GetAt(r);
-					//check the status code of the response, 0=ok, >0 is warning
-					if (qbResponse.StatusCode >= 0)
+					// Do the request
+					sessionManager.OpenConnection("", "MARS Build Assembly");
+					IsConnectionOpen = true;
+					sessionManager.BeginSession("", ENOpenMode.omDontCare);
+					ProgramSessionBegun = true;
+					IMsgSetResponse responseMsgSet = sessionManager.DoRequests(requestMsgSet);
+
+					if (responseMsgSet == null) return;
+					IResponseList responseList = responseMsgSet.ResponseList;
+					if (responseList == null) return;
+
+					for (int r = 0; r < responseList.Count; r++)
 					{
-						if (qbResponse.Detail != null)
+						IResponse qbResponse = responseList.GetAt(r);
+						//check the status code of the response, 0=ok, >0 is warning
+						if (qbResponse.StatusCode >= 0)
 						{
-							ENResponseType responseType = (ENResponseType)qbResponse.Type.GetValue();
-							if (responseType == ENResponseType.rtBuildAssemblyAddRs)
+							if (qbResponse.Detail != null)
 							{
-								IBuildAssemblyRet buildAssemblyRet = (IBuildAssemblyRet)qbResponse.Detail;
-								string builtRefNumber = buildAssemblyRet.RefNumber.GetValue();
-								response += builtRefNumber + "|";
-								string txnID = buildAssemblyRet.TxnID.GetValue();
-								DateTime timeCreated = buildAssemblyRet.TimeCreated.GetValue();
-								DateTime timeModified = buildAssemblyRet.TimeModified.GetValue();
-								string editSequence = buildAssemblyRet.EditSequence.GetValue();
-								if (buildAssemblyRet.TxnNumber != null)
+								ENResponseType responseType = (ENResponseType)qbResponse.Type.GetValue();
+								if (responseType == ENResponseType.rtBuildAssemblyAddRs)
 								{
-									int txnNumber = buildAssemblyRet.TxnNumber.GetValue();
+									IBuildAssemblyRet buildAssemblyRet = (IBuildAssemblyRet)qbResponse.Detail;
+									string builtRefNumber = buildAssemblyRet.RefNumber.GetValue();
+									response += builtRefNumber + "|";
+									string txnID = buildAssemblyRet.TxnID.GetValue();
+									DateTime timeCreated = buildAssemblyRet.TimeCreated.GetValue();
+									DateTime timeModified = buildAssemblyRet.TimeModified.GetValue();
+									string editSequence = buildAssemblyRet.EditSequence.GetValue();
+									if (buildAssemblyRet.TxnNumber != null)
+									{
+										int txnNumber = buildAssemblyRet.TxnNumber.GetValue();
+									}
 								}
 							}
 						}
 					}
 				}
-
-				// Uninitialize
-				sessionManager.EndSession();
-				ProgramSessionBegun = false;
-				sessionManager.CloseConnection();
-				IsConnectionOpen = false;
+				finally
+				{
+					// Uninitialize
+					if (ProgramSessionBegun) sessionManager.EndSession();
+					ProgramSessionBegun = false;
+					if (IsConnectionOpen) sessionManager.CloseConnection();
+					IsConnectionOpen = false;
+				}
 			}
 	}
 
@@ -3333,7 +3338,7 @@ namespace belroTro
 			string itemFullName = "";
 			string itemDataType = "";
 			string itemReturnMessage = "";
-			TextWriter tw = new StreamWriter("c:\\temp\\dbTrace.txt", true);
+			TextWriter tw = new StreamWriter(Path.Combine(Path.GetTempPath(), "dbTrace.txt"), true);
 
 			gfGetItemFullName("", itemListID, ref itemFullName, ref itemDataType, ref itemReturnMessage);
 
@@ -3361,7 +3366,7 @@ namespace belroTro
 						// file cannot be analyzed in any orderly manner.
 						// This trace file includes all the returned data explaining what data pieces have been summed-in,
 						// this saved file may be loaded into XMLSpy for a better diagnostic.
-						doc1.Save("c:\\temp\\dbTrace.xml");
+						doc1.Save(Path.Combine(Path.GetTempPath(), "dbTrace.xml"));
 					}
 				}
 				catch (Exception saveEx)
