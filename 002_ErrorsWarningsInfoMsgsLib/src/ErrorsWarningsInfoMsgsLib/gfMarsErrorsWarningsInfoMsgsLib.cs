@@ -5,21 +5,21 @@ namespace gfMarsErrorsWarningsInfoMsgsLib
     public class gfMarsErrorsWarningsInfoMsgsLib
     {
 
-        private string nlWF = Environment.NewLine + Environment.NewLine;
-        private string nlMB = "\n\n";
+        private string windowsFormNewLines = Environment.NewLine + Environment.NewLine;
+        private string messageBoxNewLines = "\n\n";
 
 
-        public string gfEnhancedMessage(int msgIx, string email, string phone, string accessKey, bool addConactSuffix, bool isForWindowsForm, string userId)
+        public string gfEnhancedMessage(int msgIx, string email, string phone, string accessKey, bool addContactSuffix, bool isForWindowsForm, string userId)
         {
             string returnVal = "";
 
-            string nlString = nlWF;
+            string newLines = windowsFormNewLines;
             if (!isForWindowsForm)
-                nlString = nlMB;
+                newLines = messageBoxNewLines;
 
             returnVal = messages[msgIx];
-            if (addConactSuffix)
-                returnVal = returnVal + nlString + messageContactSuffix;
+            if (addContactSuffix)
+                returnVal = returnVal + newLines + messageContactSuffix;
 
             returnVal = returnVal.Replace("<EMAIL>", email);
             returnVal = returnVal.Replace("<PHONE>", phone);
@@ -30,17 +30,17 @@ namespace gfMarsErrorsWarningsInfoMsgsLib
             return returnVal;
         }
 
-        public string gfEnhancedMessage(int msgIx, string email, string phone, string accessKey, string subscriptionStatus, bool addConactSuffix, bool isForWindowsForm, string userId)
+        public string gfEnhancedMessage(int msgIx, string email, string phone, string accessKey, string subscriptionStatus, bool addContactSuffix, bool isForWindowsForm, string userId)
         {
             string returnVal = "";
 
-            string nlString = nlWF;
+            string newLines = windowsFormNewLines;
             if (!isForWindowsForm)
-                nlString = nlMB;
+                newLines = messageBoxNewLines;
 
             returnVal = messages[msgIx];
-            if (addConactSuffix)
-                returnVal = returnVal + nlString + messageContactSuffix;
+            if (addContactSuffix)
+                returnVal = returnVal + newLines + messageContactSuffix;
 
             returnVal = returnVal.Replace("<EMAIL>", email);
             returnVal = returnVal.Replace("<PHONE>", phone);
