@@ -37,7 +37,6 @@ namespace belroTro
 		{
 			DateTime pStartDate = scheduleStartDate.Date;
 			TimeSpan lookBack = new TimeSpan(lookBackPeriod,0,0,0);
-			char q = (char)34;
 			DateTime pEndDate = pStartDate.Subtract(lookBack);
 
 			// Build Request
@@ -82,9 +81,9 @@ namespace belroTro
 			{
 				qbrp = new RequestProcessor2();
 				qbrp.OpenConnection(salesTxnType, "MARS " + salesTxnType);
-				ticket = ((RequestProcessor2)qbrp).BeginSession("", QBFileMode.qbFileOpenDoNotCare);
+				ticket = qbrp.BeginSession("", QBFileMode.qbFileOpenDoNotCare);
 
-				response = ((RequestProcessor2)qbrp).ProcessRequest(ticket, reqString);
+				response = qbrp.ProcessRequest(ticket, reqString);
 
 				// if no response, then the request must have been bad.
 				if (response.Length < 5)
@@ -104,7 +103,7 @@ namespace belroTro
 			finally
 			{
 				if (ticket != null)
-					((RequestProcessor2)qbrp).EndSession(ticket);
+					qbrp.EndSession(ticket);
 
 				if (qbrp != null)
 					qbrp.CloseConnection();
@@ -239,7 +238,7 @@ namespace belroTro
 
 			try
 			{
-				response = ((RequestProcessor2)rp).ProcessRequest(ticket, reqString);
+				response = rp.ProcessRequest(ticket, reqString);
 
 				// if no response, then the request must have been bad.
 				if (response.Length < 5)
@@ -434,8 +433,6 @@ namespace belroTro
 
 		public void gfGetInvoicesXMLwithDateParms(DateTime pStartDate, DateTime pEndDate, ref string return_message, ref string response, ref EventArgs e)
 		{
-			DateTime ps = pStartDate;
-			DateTime pe = pEndDate;	
 
 			//
 			// build the XML packet to send to quickbooks
@@ -462,8 +459,8 @@ namespace belroTro
 			XmlElement txndaterange = doc.CreateElement("TxnDateRangeFilter");
 			invoicerq.AppendChild(txndaterange);
 
-			txndaterange.AppendChild(doc.CreateElement("FromTxnDate")).InnerText = ps.Date.ToString("yyyy-MM-dd");
-			txndaterange.AppendChild(doc.CreateElement("ToTxnDate")).InnerText = pe.Date.ToString("yyyy-MM-dd");
+			txndaterange.AppendChild(doc.CreateElement("FromTxnDate")).InnerText = pStartDate.Date.ToString("yyyy-MM-dd");
+			txndaterange.AppendChild(doc.CreateElement("ToTxnDate")).InnerText = pEndDate.Date.ToString("yyyy-MM-dd");
 
 			// return LineItems
 			invoicerq.AppendChild(doc.CreateElement("IncludeLineItems")).InnerText = "1";
@@ -1311,7 +1308,6 @@ namespace belroTro
 			bool IsConnectionOpen = false;
 			QBSessionManager sessionManager = null;
 
-			string fullItemName = "";
 			string itemType = "";
 			string return_msg = "";
 
@@ -1342,7 +1338,7 @@ namespace belroTro
 				BuildAssemblyAddRq.RefNumber.SetValue(refNumber);
 				BuildAssemblyAddRq.Memo.SetValue(refNumber);
 				BuildAssemblyAddRq.QuantityToBuild.SetValue((double)qty[i]);
-				BuildAssemblyAddRq.MarkPendingIfRequired.SetValue((bool)true);
+				BuildAssemblyAddRq.MarkPendingIfRequired.SetValue(true);
 
 				try
 				{
@@ -1397,7 +1393,6 @@ namespace belroTro
 
 	public void gfBuildAssemblyQuery(string refNumber)
 	{
-		bool ProgramSessionBegun = false;
 		bool IsConnectionOpen = false;
 		QBSessionManager sessionManager = null;
 
@@ -1436,12 +1431,10 @@ namespace belroTro
 			sessionManager.OpenConnection("", "MARS Build Assembly Query");
 			IsConnectionOpen = true;
 			sessionManager.BeginSession("", ENOpenMode.omDontCare);
-			ProgramSessionBegun = true;
 			IMsgSetResponse responseMsgSet = sessionManager.DoRequests(requestMsgSet);
 
 			// Uninitialize
 			sessionManager.EndSession();
-			ProgramSessionBegun = false;
 			sessionManager.CloseConnection();
 			IsConnectionOpen = false;
 
@@ -1906,11 +1899,6 @@ namespace belroTro
 	{
 		int i = 0;
 		string response = "";
-		string sElementData = "";
-		string sElementName = "";
-		string sTmp = "";
-		long j = 0;
-		int icode = 0;
 		string rtn = "";
 
 		//
@@ -2016,8 +2004,8 @@ namespace belroTro
 		{
 			int i = 0;
 			string response = "";
-			string sTmp = "";
-			bool IsSiteActive = false;
+			string siteName = "";
+			bool HasParentSite = false;
 			string rtn = "";
 
 			//
@@ -2036,8 +2024,8 @@ namespace belroTro
 
 			qbxmlmsgsrq.SetAttribute("onError", "continueOnError");
 
-			XmlElement companyqueryrq = doc.CreateElement("InventorySiteQueryRq");
-			qbxmlmsgsrq.AppendChild(companyqueryrq);
+			XmlElement sitequeryrq = doc.CreateElement("InventorySiteQueryRq");
+			qbxmlmsgsrq.AppendChild(sitequeryrq);
 
 			// save the request in string form
 			string reqString = doc.OuterXml;
@@ -2090,22 +2078,22 @@ namespace belroTro
 								{
 									if (SubNode.Name.Equals("Name"))
 									{
-										sTmp = SubNode.InnerText.Trim();
+										siteName = SubNode.InnerText.Trim();
 
 									}
 									else if (SubNode.Name.Equals("ParentSiteRef"))
 									{
-										IsSiteActive = true;
+										HasParentSite = true;
 									}
 									else if (SubNode.Name.Equals("IsDefaultSite"))
 									{
-										if (IsSiteActive == false)
+										if (HasParentSite == false)
 										{
-											rtn = rtn + sTmp + "|";
+											rtn = rtn + siteName + "|";
 										}
 										else
 										{
-											IsSiteActive = false;
+											HasParentSite = false;
 										}
 
 									}
@@ -2293,9 +2281,6 @@ namespace belroTro
 	public void gfTxnDelXML(string txnID, string txnDelType, ref string return_message, ref string response)
 	{
 		return_message = "";
-		string strDate = "";
-		string mon = "";
-		string day = "";
 
 
 		XmlDocument doc = new XmlDocument();
@@ -2414,7 +2399,6 @@ namespace belroTro
 		//
 		// build the XML packet to send to quickbooks
 		//
-		int i = 0;
 		XmlDocument doc = new XmlDocument();
 
 		doc.AppendChild(doc.CreateXmlDeclaration("1.0", null, null));
@@ -2471,8 +2455,6 @@ namespace belroTro
 
 	public void gfStartCustomerIteration(ref RequestProcessor2 rp, ref string return_message, ref string response, ref string ticket)
 	{
-			int i = 0;
-			bool res = false;
 
 			// Build Request
 
@@ -2521,8 +2503,6 @@ namespace belroTro
 
 	public void gfContinueCustomerIteration(ref RequestProcessor2 rp, string iteratorID, ref string return_message, ref string response, ref string ticket)
 	{
-			int i = 0;
-			bool res = false;
 
 			// Build Request
 
@@ -2854,11 +2834,8 @@ namespace belroTro
 	public void gfGetVendorShipModes(string query_type, string listID, ref string return_message, out string normalMode, out string rushMode)
 	{
 		int i = 0;
-		int shipLeadTime = 0;
 		string sElementName = "";
-		string tmpValue = "";
 		string strBaseData = "";
-		bool IsNumber = false;
 		normalMode = "";
 		rushMode = "";
 
@@ -2985,7 +2962,6 @@ namespace belroTro
 	public void gfGetItemQuantities(string query_type, string listID, ref string return_message, ref GFBMSCH1 tbl, ref GFVENIFO ven, ref EventArgs e)
 	{
 		int i = 0;
-		string response = "";
 		string sElementName = "";
 		string tmpValue = "";
 		string strBaseData = "";
@@ -3277,8 +3253,6 @@ namespace belroTro
 			string sElementName = "";
 			string tmpValue = "";
 			string siteName = "";
-			string itemName = "";
-			string itemType = "";
 			string[] split = siteList.Split('|');
 			string strBaseData = "";
 			bool IsNumber = false;
@@ -3641,10 +3615,6 @@ namespace belroTro
 		int i = 0;
 		decimal parentQty;
 		parentQty = default(decimal);
-		string sElementName = "";
-		string tmpValue = "";
-		string strBaseData = "";
-		bool IsNumber = false;
 
 		//
 		// build the XML packet to send to quickbooks
@@ -3932,11 +3902,9 @@ namespace belroTro
 	public void gfGetUnitsOfMeasure(string query_type, string uofmName, ref string return_message, out string baseUnit, ref ArrayList relatedUnits, ref ArrayList defaultUnits)
 	{
 		int i = 0;
-		string sElementListID = "";
 		string sElementData = "";
 		string response = "";
 		baseUnit = "";
-		string partBaseValue = "";
 		const string separator = "|";
 
 		//
@@ -4094,7 +4062,6 @@ namespace belroTro
 	public void gfGetItemUnitsOfPurchase(string query_type, string listID, ref string return_message, out decimal unitsOfPurchase, out string unitOfMeasure)
 	{
 		int i = 0;
-		string response = "";
 		string sElementName = "";
 		string tmpValue = "";
 		string strBaseData = "";
@@ -4249,7 +4216,6 @@ namespace belroTro
 	public void gfGetItemQtyPriceBreak(string query_type, string listID, ref string return_message, out decimal unitsOfPurchase)
 	{
 		int i = 0;
-		string response = "";
 		string sElementName = "";
 		string tmpValue = "";
 		string strBaseData = "";
@@ -4389,11 +4355,7 @@ namespace belroTro
 	public void gfGetPreferredVendor(string query_type, string listID, ref string return_message, out string vendorID, out string vendorName)
 	{
 		int i = 0;
-		string response = "";
-		string sElementName = "";
-		string tmpValue = "";
 		string strBaseData = "";
-		bool IsNumber = false;
 		vendorID = "";
 		vendorName = "";
 
@@ -5119,9 +5081,6 @@ namespace belroTro
 		public void gfDataExtDefAddXML(string ownerId, string dataExtName, string dataExtType, string assignToObject, ref string return_message, ref string response, ref EventArgs e)
 		{
 			return_message = "";
-			string strDate = "";
-			string mon = "";
-			string day = "";
 
 			XmlDocument doc = new XmlDocument();
 
