@@ -11,7 +11,7 @@ namespace velmeNia
 {
     public class gfMRPLib
     {
-        gfMarsQb003.Service1Client cl1 = new gfMarsQb003.Service1Client();
+        gfMarsQb003.Service1Client cloudClient = new gfMarsQb003.Service1Client();
         string accessKey = mbsParms.mnpAccessKey;
         Dictionary<string, string> itemsCheckList = new Dictionary<string, string>();
 
@@ -58,7 +58,7 @@ namespace velmeNia
                 try { if (rtn_msg.Length > 5) { return; }; xmlDoc.LoadXml(response); }
                 catch (Exception ex)
                 {
-                    cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfRetrieveCustomerRequirements", "Error", "Error retrieving invoice data: \n" + ex.ToString());
+                    cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfRetrieveCustomerRequirements", "Error", "Error retrieving invoice data: \n" + ex.ToString());
                     rtn_msg = messages.gfEnhancedMessage(1, mbsParms.supportEmail, mbsParms.supportPhone, accessKey, true, true, "");
                     return;
                 }
@@ -251,7 +251,7 @@ namespace velmeNia
                 try { if (rtn_msg.Length > 5) { return; }; xmlDoc.LoadXml(response); }
                 catch (Exception ex)
                 {
-                    cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfRetrieveCustomerRequirements", "Error", "Error retrieving order data: \n" + ex.ToString());
+                    cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfRetrieveCustomerRequirements", "Error", "Error retrieving order data: \n" + ex.ToString());
                     rtn_msg = messages.gfEnhancedMessage(2, mbsParms.supportEmail, mbsParms.supportPhone, accessKey, true, true, "");
                     return;
                 }
@@ -462,7 +462,7 @@ namespace velmeNia
                 try { if (rtn_msg.Length > 5) { return; }; xmlDoc.LoadXml(response); }
                 catch (Exception ex)
                 {
-                    cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfRetrieveCustomerRequirements", "Error", "Error retrieving estimate data: \n" + ex.ToString());
+                    cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfRetrieveCustomerRequirements", "Error", "Error retrieving estimate data: \n" + ex.ToString());
                     rtn_msg = messages.gfEnhancedMessage(3, mbsParms.supportEmail, mbsParms.supportPhone, accessKey, true, true, "");
                     return;
                 }
@@ -787,16 +787,15 @@ namespace velmeNia
 
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(invAssXML);
-            string getOuterXml = xmlDoc.OuterXml;
 
             // There may be multiple response records in the returned recordset, so find the one we are interested in 
             XmlNodeList xmlRSList = xmlDoc.GetElementsByTagName("ItemInventoryAssemblyQueryRs");
 
-            string statusCode1 = xmlRSList.Item(0).Attributes.Item(1).InnerText;
+            string statusCode = xmlRSList.Item(0).Attributes.Item(1).InnerText;
 
-            Console.WriteLine("For item " + itemNbr + ": " + statusCode1);
+            Console.WriteLine("For item " + itemNbr + ": " + statusCode);
 
-            if ((xmlRSList.Count > 0) && (invAssXML.Trim().Length > 0) && (statusCode1 == "0"))
+            if ((xmlRSList.Count > 0) && (invAssXML.Trim().Length > 0) && (statusCode == "0"))
             {
                 isAssembly = true;
             }
@@ -1143,11 +1142,10 @@ namespace velmeNia
 
             catch (Exception ex)
             {
-                cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfAddItemAssembly", "Error", "Error retrieving assembly data: \n" + ex.ToString());
+                cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfAddItemAssembly", "Error", "Error retrieving assembly data: \n" + ex.ToString());
                 return;
             }
 
-            string getOuterXml = xmlDoc.OuterXml;
 
             // There may be multiple response records in the returned recordset, so find the one we are interested in 
             XmlNodeList xmlRSList = xmlDoc.GetElementsByTagName("ItemInventoryAssemblyQueryRs");
@@ -1257,7 +1255,7 @@ namespace velmeNia
             int vendNo = 1;
 
             belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
-            string type1 = "";
+            string componentType = "";
             quateZa.tables.GFBMSCH1 wkArea = new tables.GFBMSCH1();
             quateZa.tables.GFVENIFO venInfo = new tables.GFVENIFO();
             quateZa.procs procs = new procs();
@@ -1303,11 +1301,10 @@ namespace velmeNia
                     try { xmlDoc.LoadXml(response); }
                     catch (Exception ex)
                     {
-                        cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfExplodeThruBOM", "Error", "Error exploding data: \n" + ex.ToString());
+                        cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfExplodeThruBOM", "Error", "Error exploding data: \n" + ex.ToString());
                         return;
                     }
 
-                    string getOuterXml = xmlDoc.OuterXml;
 
                     // There may be multiple response records in the returned recordset, so find the one we are interested in 
                     XmlNodeList xmlRSList = xmlDoc.GetElementsByTagName("ItemInventoryAssemblyQueryRs");
@@ -1384,9 +1381,9 @@ namespace velmeNia
                                                     wrkTExplosionSUM.GF_Unexploded_Itm = 0;
                                                 }
 
-                                                qbLib.gfGetItemType("", tExplosionSUM1.CMPTITNM, out type1, ref rtn_msg);
+                                                qbLib.gfGetItemType("", tExplosionSUM1.CMPTITNM, out componentType, ref rtn_msg);
 
-                                                if (type1 == "ItemInventory" || type1 == "ItemAssembly")
+                                                if (componentType == "ItemInventory" || componentType == "ItemAssembly")
                                                 {
                                                     itemFound = false;
                                                     for (int k = 0; k < explosionSUM.Count; k++)
@@ -1557,12 +1554,11 @@ namespace velmeNia
 
             catch (Exception ex)
             {
-                cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfDeleteOpenPOs", "Error", "Error retrieving open POs: \n" + ex.ToString());
+                cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfDeleteOpenPOs", "Error", "Error retrieving open POs: \n" + ex.ToString());
             }
 
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(response);
-            string getOuterXml = xmlDoc.OuterXml;
 
             // There may be multiple response records in the returned recordset, so find the one we are interested in 
             XmlNodeList xmlRSList = xmlDoc.GetElementsByTagName("PurchaseOrderQueryRs");
@@ -1698,7 +1694,7 @@ namespace velmeNia
             decimal onHand = 0;
             
             string vendorID = "", vendorName = "";
-            bool done1 = true;
+            bool done = true;
 
             explosionWorkDetail tExplosionDTL = new explosionWorkDetail();
             explosionWorkDetail tExplosionDTL1 = new explosionWorkDetail();
@@ -1812,9 +1808,9 @@ namespace velmeNia
 
                 frmMain.Refresh();
             }
-            while (done1)
+            while (done)
             {
-                done1 = false;
+                done = false;
                 currItem = "";
                 onHand = 0;
 
@@ -1879,7 +1875,7 @@ namespace velmeNia
                     else if ((tExplosionDTL.CMPTITNM != currItem) && (tExplosionDTL.SOPTYPE != 4) && 
                         (tExplosionDTL.QUANTITY + repOnHand > tExplosionDTL.QTYONHND) ) // for this item start of activity for this period
                     {
-                        done1 = true;
+                        done = true;
                         remainsAvail = gfGetPurchaseUnits(tExplosionDTL.CMPTITNM, tExplosionDTL.QUANTITY - tExplosionDTL.QTYONHND + repOnHand);
                         tExplosionDTL.SUGGESTED = remainsAvail;
                         remainsAvail = remainsAvail + tExplosionDTL.QTYONHND - tExplosionDTL.QUANTITY;
@@ -1925,7 +1921,7 @@ namespace velmeNia
                  
                     if (counter >= explosionDTL.Count - 1)
                     {
-                        done1 = false;
+                        done = false;
                     }
                     if (currItem != tExplosionDTL.CMPTITNM)
                     {
@@ -2044,16 +2040,16 @@ namespace velmeNia
             decimal purchaseUnits = 0;
             string itemUnitsOfPurchase = "";
             string rtn_msg = "";
-            string unitMdesc1 = null;
+            string baseUnit = null;
 
-            System.Collections.ArrayList unitsOfMeasuresRelationships = new System.Collections.ArrayList();
-            System.Collections.ArrayList unitsOfMeasures1 = new System.Collections.ArrayList();
+            System.Collections.ArrayList relatedUnits = new System.Collections.ArrayList();
+            System.Collections.ArrayList defaultUnits = new System.Collections.ArrayList();
             belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             try
             {
                 qbLib.gfGetItemUnitsOfPurchase("", itemNmbr, ref rtn_msg, out purchaseUnits, out itemUnitsOfPurchase);
-                qbLib.gfGetUnitsOfMeasure("", itemUnitsOfPurchase, ref rtn_msg, out unitMdesc1, ref unitsOfMeasuresRelationships, ref unitsOfMeasures1);
+                qbLib.gfGetUnitsOfMeasure("", itemUnitsOfPurchase, ref rtn_msg, out baseUnit, ref relatedUnits, ref defaultUnits);
 
                 if (purchaseUnits < 2)
                 {
@@ -2063,32 +2059,32 @@ namespace velmeNia
 
             catch (Exception ex)
             {
-                cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetPurchaseUnits", "Error", "Error getting item units of purchase: \n" + ex.ToString());
+                cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetPurchaseUnits", "Error", "Error getting item units of purchase: \n" + ex.ToString());
             }
             return purchaseUnits;
         }       
 
         public void gfGetPurchaseLineInfoForPO(string itemNmbr, out decimal purchaseUnits, out string purchaseUnitsDesc)
         {
-            decimal purchaseUnits1 = 0;
+            decimal unitsOfPurchase = 0;
             string itemUnitsOfPurchase = "";
             string rtn_msg = "";
             purchaseUnits = 1;
             purchaseUnitsDesc = "Each";
-            string unitMdesc1 = null;
+            string baseUnit = null;
 
-            System.Collections.ArrayList unitsOfMeasuresRelationships = new System.Collections.ArrayList();
-            System.Collections.ArrayList unitsOfMeasures1 = new System.Collections.ArrayList();
+            System.Collections.ArrayList relatedUnits = new System.Collections.ArrayList();
+            System.Collections.ArrayList defaultUnits = new System.Collections.ArrayList();
             belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             try
             {
-                qbLib.gfGetItemUnitsOfPurchase("", itemNmbr, ref rtn_msg, out purchaseUnits1, out itemUnitsOfPurchase);
-                qbLib.gfGetUnitsOfMeasure("", itemUnitsOfPurchase, ref rtn_msg, out unitMdesc1, ref unitsOfMeasuresRelationships, ref unitsOfMeasures1);
+                qbLib.gfGetItemUnitsOfPurchase("", itemNmbr, ref rtn_msg, out unitsOfPurchase, out itemUnitsOfPurchase);
+                qbLib.gfGetUnitsOfMeasure("", itemUnitsOfPurchase, ref rtn_msg, out baseUnit, ref relatedUnits, ref defaultUnits);
 
-                for (int i = 0; i < unitsOfMeasures1.Count; i++)
+                for (int i = 0; i < defaultUnits.Count; i++)
                 {
-                    string[] parse = ((string)unitsOfMeasures1[i]).Split('|');
+                    string[] parse = ((string)defaultUnits[i]).Split('|');
 
                     if (parse[0] == "Purchase")
                     {
@@ -2097,9 +2093,9 @@ namespace velmeNia
                     }
                 }
 
-                for (int i = 0; i < unitsOfMeasuresRelationships.Count; i++)
+                for (int i = 0; i < relatedUnits.Count; i++)
                 {
-                    string[] parse = ((string)unitsOfMeasuresRelationships[i]).Split('|');
+                    string[] parse = ((string)relatedUnits[i]).Split('|');
 
                     if (parse[0] == purchaseUnitsDesc)
                     {
@@ -2111,7 +2107,7 @@ namespace velmeNia
 
             catch (Exception ex)
             {
-                cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetPurchaseLineInfoForPO", "Error", "Error getting item units of purchase: \n" + ex.ToString());
+                cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetPurchaseLineInfoForPO", "Error", "Error getting item units of purchase: \n" + ex.ToString());
             }
         }
 
@@ -2160,12 +2156,11 @@ namespace velmeNia
             }
             catch (Exception ex)
             {
-                cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetOpenPurchaseOrders", "Error", "Error: \n" + ex.ToString());
+                cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetOpenPurchaseOrders", "Error", "Error: \n" + ex.ToString());
             }
 
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(response);
-            string getOuterXml = xmlDoc.OuterXml;
 
             // There may be multiple response records in the returned recordset, so find the one we are interested in 
             XmlNodeList xmlRSList = xmlDoc.GetElementsByTagName("PurchaseOrderQueryRs");
@@ -2366,12 +2361,11 @@ namespace velmeNia
             }
             catch (Exception ex)
             {
-                cl1.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetPendingBuilds", "Error", "Error: \n" + ex.ToString());
+                cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetPendingBuilds", "Error", "Error: \n" + ex.ToString());
             }
 
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(response);
-            string getOuterXml = xmlDoc.OuterXml;
 
             // There may be multiple response records in the returned recordset, so find the one we are interested in 
             XmlNodeList xmlRSList = xmlDoc.GetElementsByTagName("BuildAssemblyQueryRs");
@@ -2476,7 +2470,6 @@ namespace velmeNia
 
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(response);
-            string getOuterXml = xmlDoc.OuterXml;
 
             // There may be multiple response records in the returned recordset, so find the one we are interested in 
             XmlNodeList xmlRSList = xmlDoc.GetElementsByTagName("PurchaseOrderAddRs");
