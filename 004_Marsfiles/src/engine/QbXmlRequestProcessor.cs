@@ -1016,16 +1016,16 @@ namespace belroTro
 			for (int i = 0; i < k; i++)
 			{
 				// Get the item info
-				XmlElement poorl = doc.CreateElement("PurchaseOrderLineAdd");
-				pord.AppendChild(poorl);
+				XmlElement poline = doc.CreateElement("PurchaseOrderLineAdd");
+				pord.AppendChild(poline);
 
 				XmlElement item = doc.CreateElement("ItemRef");
-				poorl.AppendChild(item);
+				poline.AppendChild(item);
 				item.AppendChild(doc.CreateElement("ListID")).InnerText = itemNo[i];
 
-				poorl.AppendChild(doc.CreateElement("Quantity")).InnerText = qty[i].ToString();
+				poline.AppendChild(doc.CreateElement("Quantity")).InnerText = qty[i].ToString();
 				if (cost[i] > 0)
-					poorl.AppendChild(doc.CreateElement("Rate")).InnerText = cost[i].ToString();
+					poline.AppendChild(doc.CreateElement("Rate")).InnerText = cost[i].ToString();
 			}
 
 			// save the request in string form
@@ -1117,18 +1117,18 @@ namespace belroTro
 			for (int i = 0; i < k; i++)
 			{
 				// Get the item info
-				XmlElement poorl = doc.CreateElement("PurchaseOrderLineAdd");
-				pord.AppendChild(poorl);
+				XmlElement poline = doc.CreateElement("PurchaseOrderLineAdd");
+				pord.AppendChild(poline);
 
 				XmlElement item = doc.CreateElement("ItemRef");
-				poorl.AppendChild(item);
+				poline.AppendChild(item);
 				item.AppendChild(doc.CreateElement("ListID")).InnerText = itemNo[i];
 
-				poorl.AppendChild(doc.CreateElement("Desc")).InnerText = itemDesc[i];
-				poorl.AppendChild(doc.CreateElement("Quantity")).InnerText = qty[i].ToString();
-				poorl.AppendChild(doc.CreateElement("UnitOfMeasure")).InnerText = qtyDesc[i].ToString();
+				poline.AppendChild(doc.CreateElement("Desc")).InnerText = itemDesc[i];
+				poline.AppendChild(doc.CreateElement("Quantity")).InnerText = qty[i].ToString();
+				poline.AppendChild(doc.CreateElement("UnitOfMeasure")).InnerText = qtyDesc[i].ToString();
 				if (cost[i] > 0)
-					poorl.AppendChild(doc.CreateElement("Rate")).InnerText = cost[i].ToString();
+					poline.AppendChild(doc.CreateElement("Rate")).InnerText = cost[i].ToString();
 
 				// set the date
 				day = date[i].Day.ToString();
@@ -1137,7 +1137,7 @@ namespace belroTro
 				if (mon.Length < 2) mon = "0" + mon;
 				strDate = date[i].Year.ToString() + "-" + mon + "-" + day;
 
-				poorl.AppendChild(doc.CreateElement("ServiceDate")).InnerText = strDate;
+				poline.AppendChild(doc.CreateElement("ServiceDate")).InnerText = strDate;
 			}
 
 			// save the request in string form
@@ -1210,14 +1210,14 @@ namespace belroTro
 		salesordrq.AppendChild(salesord);
 
 		// Get the customer info
-		XmlElement cstref = doc.CreateElement("CustomerRef");
-		salesord.AppendChild(cstref);
-		cstref.AppendChild(doc.CreateElement("FullName")).InnerText = "IN-HOUSE";
+		XmlElement custref = doc.CreateElement("CustomerRef");
+		salesord.AppendChild(custref);
+		custref.AppendChild(doc.CreateElement("FullName")).InnerText = "IN-HOUSE";
 
 		// set the template
-		XmlElement tmpref = doc.CreateElement("TemplateRef");
-		salesord.AppendChild(tmpref);
-		tmpref.AppendChild(doc.CreateElement("FullName")).InnerText = "Work Order";
+		XmlElement templateref = doc.CreateElement("TemplateRef");
+		salesord.AppendChild(templateref);
+		templateref.AppendChild(doc.CreateElement("FullName")).InnerText = "Work Order";
 
 
 		// set the date
@@ -1230,15 +1230,15 @@ namespace belroTro
 		salesord.AppendChild(doc.CreateElement("TxnDate")).InnerText = strDate;
 		salesord.AppendChild(doc.CreateElement("RefNumber")).InnerText = refNumber;
 
-		XmlElement baa = doc.CreateElement("BillAddress");
-		salesord.AppendChild(baa);
-		baa.AppendChild(doc.CreateElement("Addr1")).InnerText = "-- IN-HOUSE MANUFACTURING ORDER --";
-		baa.AppendChild(doc.CreateElement("Addr2")).InnerText = "--   DO NOT SEND TO SUPPLIERS   --";
+		XmlElement billaddr = doc.CreateElement("BillAddress");
+		salesord.AppendChild(billaddr);
+		billaddr.AppendChild(doc.CreateElement("Addr1")).InnerText = "-- IN-HOUSE MANUFACTURING ORDER --";
+		billaddr.AppendChild(doc.CreateElement("Addr2")).InnerText = "--   DO NOT SEND TO SUPPLIERS   --";
 
-		XmlElement saa = doc.CreateElement("ShipAddress");
-		salesord.AppendChild(saa);
-		saa.AppendChild(doc.CreateElement("Addr1")).InnerText = "-- IN-HOUSE MANUFACTURING ORDER --";
-		saa.AppendChild(doc.CreateElement("Addr2")).InnerText = "--   DO NOT SEND TO SUPPLIERS   --";
+		XmlElement shipaddr = doc.CreateElement("ShipAddress");
+		salesord.AppendChild(shipaddr);
+		shipaddr.AppendChild(doc.CreateElement("Addr1")).InnerText = "-- IN-HOUSE MANUFACTURING ORDER --";
+		shipaddr.AppendChild(doc.CreateElement("Addr2")).InnerText = "--   DO NOT SEND TO SUPPLIERS   --";
 
 		salesord.AppendChild(doc.CreateElement("DueDate")).InnerText = strDate;
 
@@ -1254,16 +1254,16 @@ namespace belroTro
 		for(int i=0; i<k; i++)
 		{
 			// Get the item info
-			XmlElement sorl = doc.CreateElement("SalesOrderLineAdd");
-			salesord.AppendChild(sorl);
+			XmlElement soline = doc.CreateElement("SalesOrderLineAdd");
+			salesord.AppendChild(soline);
 
 			XmlElement item = doc.CreateElement("ItemRef");
-			sorl.AppendChild(item);
+			soline.AppendChild(item);
 			item.AppendChild(doc.CreateElement("ListID")).InnerText = itemListID[i];
 
-			sorl.AppendChild(doc.CreateElement("Desc")).InnerText = desc[i];
-			sorl.AppendChild(doc.CreateElement("Quantity")).InnerText = qty[i].ToString();
-			sorl.AppendChild(doc.CreateElement("Rate")).InnerText = "0.00";
+			soline.AppendChild(doc.CreateElement("Desc")).InnerText = desc[i];
+			soline.AppendChild(doc.CreateElement("Quantity")).InnerText = qty[i].ToString();
+			soline.AppendChild(doc.CreateElement("Rate")).InnerText = "0.00";
 		}
 
 		// save the request in string form
@@ -1765,9 +1765,9 @@ namespace belroTro
 		XmlElement check = doc.CreateElement("CheckAdd");
 		checkrq.AppendChild(check);
 
-		XmlElement accounref = doc.CreateElement("AccountRef");
-		check.AppendChild(accounref);
-		accounref.AppendChild(doc.CreateElement("FullName")).InnerText = checkAccountFullName;
+		XmlElement accountref = doc.CreateElement("AccountRef");
+		check.AppendChild(accountref);
+		accountref.AppendChild(doc.CreateElement("FullName")).InnerText = checkAccountFullName;
 
 		XmlElement payeeref = doc.CreateElement("PayeeEntityRef");
 		check.AppendChild(payeeref);
@@ -1950,11 +1950,10 @@ namespace belroTro
 				//
 				// now get result and read the pieces we want
 				//
-				XmlDocument doc1 = new XmlDocument();
-				doc1.LoadXml(response);
-				string strOuterXML = doc1.OuterXml;
+				XmlDocument responseDoc = new XmlDocument();
+				responseDoc.LoadXml(response);
 
-				XmlNodeList myList = doc1.GetElementsByTagName("CompanyQueryRs");
+				XmlNodeList myList = responseDoc.GetElementsByTagName("CompanyQueryRs");
 				if (myList.Count > 0)
 				{
 					XmlAttributeCollection attributeList = myList.Item(0).Attributes;
@@ -2055,11 +2054,10 @@ namespace belroTro
 					//
 					// now get result and read the pieces we want
 					//
-					XmlDocument doc1 = new XmlDocument();
-					doc1.LoadXml(response);
-					string strOuterXML = doc1.OuterXml;
+					XmlDocument responseDoc = new XmlDocument();
+					responseDoc.LoadXml(response);
 
-					XmlNodeList myList = doc1.GetElementsByTagName("InventorySiteQueryRs");
+					XmlNodeList myList = responseDoc.GetElementsByTagName("InventorySiteQueryRs");
 					if (myList.Count > 0)
 					{
 						XmlAttributeCollection attributeList = myList.Item(0).Attributes;
@@ -2598,11 +2596,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(strBaseData);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(strBaseData);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("CustomerQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("CustomerQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -2738,11 +2735,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(strBaseData);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(strBaseData);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("VendorQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("VendorQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -2883,11 +2879,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(strBaseData);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(strBaseData);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("VendorQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("VendorQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -3010,11 +3005,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(strBaseData);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(strBaseData);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -3327,9 +3321,8 @@ namespace belroTro
 				//
 				// now get result and read the required data
 				//
-				XmlDocument doc1 = new XmlDocument();
-				doc1.LoadXml(strBaseData);
-				string strOuterXML = doc1.OuterXml;
+				XmlDocument responseDoc = new XmlDocument();
+				responseDoc.LoadXml(strBaseData);
 
 				try
 				{
@@ -3340,7 +3333,7 @@ namespace belroTro
 						// file cannot be analyzed in any orderly manner.
 						// This trace file includes all the returned data explaining what data pieces have been summed-in,
 						// this saved file may be loaded into XMLSpy for a better diagnostic.
-						doc1.Save(Path.Combine(Path.GetTempPath(), "dbTrace.xml"));
+						responseDoc.Save(Path.Combine(Path.GetTempPath(), "dbTrace.xml"));
 					}
 				}
 				catch (Exception saveEx)
@@ -3352,7 +3345,7 @@ namespace belroTro
 				}
 
 
-				XmlNodeList myList = doc1.GetElementsByTagName("ItemSitesQueryRs");
+				XmlNodeList myList = responseDoc.GetElementsByTagName("ItemSitesQueryRs");
 				if (myList.Count > 0)
 				{
 					StringBuilder output = new StringBuilder();
@@ -3659,11 +3652,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(response);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(response);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -3786,11 +3778,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(response);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(response);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -3948,11 +3939,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(response);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(response);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("UnitOfMeasureSetQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("UnitOfMeasureSetQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -4112,11 +4102,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(strBaseData);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(strBaseData);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -4265,11 +4254,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(strBaseData);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(strBaseData);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -4402,11 +4390,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(strBaseData);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(strBaseData);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -4513,11 +4500,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(response);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(response);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -4676,11 +4662,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(response);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(response);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -4793,11 +4778,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(response);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(response);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
@@ -4951,11 +4935,10 @@ namespace belroTro
 			//
 			// now get result and read the pieces we want
 			//
-			XmlDocument doc1 = new XmlDocument();
-			doc1.LoadXml(response);
-			string strOuterXML = doc1.OuterXml;
+			XmlDocument responseDoc = new XmlDocument();
+			responseDoc.LoadXml(response);
 
-			XmlNodeList myList = doc1.GetElementsByTagName("ItemQueryRs");
+			XmlNodeList myList = responseDoc.GetElementsByTagName("ItemQueryRs");
 			if (myList.Count > 0)
 			{
 				StringBuilder output = new StringBuilder();
