@@ -2111,7 +2111,7 @@ namespace velmeNia
             }
         }
 
-        private void NAR(object o)
+        private void gfReleaseComObject(object o)
         {
             try
             {
