@@ -695,7 +695,7 @@ namespace velmeNia
                     }
                     else
                     {
-                        wkArea.GF_Production_Lead_Time = gfGetProductonLeadTime(tsales.ITEMNMBR);
+                        wkArea.GF_Production_Lead_Time = gfGetProductionLeadTime(tsales.ITEMNMBR);
                         gfAddItemMaster(ref itemMaster, ref itemAssembly, tsales.ITEMNMBR, wkArea.ITEMDESC, wkArea.QTYONHND,
                             wkArea.REORDLVL, 1, 1, wkArea.VENDORID, wkArea.VENDNAME, itemType, wkArea.GF_Ship_Lead_Time, wkArea.GF_Production_Lead_Time, ref e);
                     }
@@ -1226,7 +1226,7 @@ namespace velmeNia
                                             }
                                             else
                                             {
-                                                wkArea.GF_Production_Lead_Time = gfGetProductonLeadTime(cmptItmListId);
+                                                wkArea.GF_Production_Lead_Time = gfGetProductionLeadTime(cmptItmListId);
                                                 gfAddItemMaster(ref itemMaster, ref itemAssembly, cmptItmListId, wkArea.ITEMDESC, wkArea.QTYONHND,
                                                     wkArea.REORDLVL, 1, 1, wkArea.VENDORID, wkArea.VENDNAME, itemType, wkArea.GF_Ship_Lead_Time, wkArea.GF_Production_Lead_Time, ref e);
                                             }
@@ -2533,7 +2533,7 @@ namespace velmeNia
         }
 
         // Function to get Index of Date
-        public void gfGetIndexNumber(DateTime p_sched_dt, int p_interval, int p_rpt_format, DateTime p_ship_dt, out int p_index, out DateTime p_cuttoff_date)
+        public void gfGetIndexNumber(DateTime p_sched_dt, int p_interval, int p_rpt_format, DateTime p_ship_dt, out int p_index, out DateTime p_cutoff_date)
         {
             int tIndex = 0;
             DateTime tDate = DateTime.Now;
@@ -2576,7 +2576,7 @@ namespace velmeNia
                 }
             }
             p_index = tIndex;
-            p_cuttoff_date = tDate;
+            p_cutoff_date = tDate;
         }
 
         public string gfRemoveQuotesFromXMLText(string xmlText)
@@ -2618,12 +2618,12 @@ namespace velmeNia
             return vendorLeadTimes;
         }
 
-        public int gfGetProductonLeadTime(string listID)
+        public int gfGetProductionLeadTime(string listID)
         {
-            string rtn_msg = "", lmDescP = "";
+            string rtn_msg = "", response = "";
             belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
-            return qbLib.gfGetItemLevelLeadTime("", listID, ref rtn_msg, out lmDescP);
+            return qbLib.gfGetItemLevelLeadTime("", listID, ref rtn_msg, out response);
         }
 
         public string gfGetShipMode(string vendorID, DateTime reportDate, DateTime shipDate)
