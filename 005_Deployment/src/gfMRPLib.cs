@@ -1130,7 +1130,7 @@ namespace velmeNia
             belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
 
             string cmptItmListId = "", cmptItemNmbr = "";
-            decimal complementQty = 0;
+            decimal componentQty = 0;
             int i = 1;
             string itemType = "";
 
@@ -1188,9 +1188,9 @@ namespace velmeNia
                                     }
                                     else if (childNode.Name.Equals("Quantity"))
                                     {
-                                        complementQty = decimal.Parse(childNode.InnerText);
+                                        componentQty = decimal.Parse(childNode.InnerText);
 
-                                        itemAssembly.Add(new itemAssembly(itemNmbr, itemName, cmptItmListId, cmptItemNmbr, complementQty));
+                                        itemAssembly.Add(new itemAssembly(itemNmbr, itemName, cmptItmListId, cmptItemNmbr, componentQty));
                                         if (!itemsCheckList.ContainsKey(cmptItmListId))
                                         {
                                             quateZa.tables.GFBMSCH1 wkArea = new tables.GFBMSCH1();
@@ -1252,7 +1252,7 @@ namespace velmeNia
 
             decimal componentQty = 0, netQty = 0;
 
-            int vendNo = 1;
+            int assemblyIx = 1;
 
             belroTro.QbXmlRequestProcessor qbLib = new belroTro.QbXmlRequestProcessor();
             string componentType = "";
@@ -1320,9 +1320,9 @@ namespace velmeNia
                         XmlNodeList itemRetNodes = xmlRSList.Item(0).ChildNodes;
                         if ((itemRetNodes.Count > 0) && (itemRetNodes.Item(0).Name.Equals("ItemInventoryAssemblyRet")) && (statusCode.Equals("0")))
                         {
-                            for (vendNo = 0; vendNo < itemRetNodes.Count; vendNo++)
+                            for (assemblyIx = 0; assemblyIx < itemRetNodes.Count; assemblyIx++)
                             {
-                                foreach (XmlNode xmlNode in itemRetNodes.Item(vendNo).ChildNodes)
+                                foreach (XmlNode xmlNode in itemRetNodes.Item(assemblyIx).ChildNodes)
                                 {
                                     if (xmlNode.Name.Equals("ItemInventoryAssemblyLine")) // Loop per Component
                                     {
