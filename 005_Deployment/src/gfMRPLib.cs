@@ -2145,7 +2145,7 @@ namespace velmeNia
             decimal quantity = 0;
             decimal quantityOrdered = 0;
             decimal quantityRcvd = 0;
-            decimal pendingDevRqs = 0;
+            decimal qtyOnHand = 0;
             bool orderIsFullyReceived = false;
             string itemDescription = "";
             string packingSlip = "";
@@ -2289,11 +2289,11 @@ namespace velmeNia
                                             tPoListItem.QUANTITY = quantity;
                                             if (quantity > 0)
                                             {
-                                                pendingDevRqs = qbLib.gfGetItemQOH("", tPoListItem.ITEMNMBR, ref rtn_msg, out packingSlip);
+                                                qtyOnHand = qbLib.gfGetItemQOH("", tPoListItem.ITEMNMBR, ref rtn_msg, out packingSlip);
                                                 explosionDTL.Add(new explosionWorkDetail(tPoListItem.PRMDATE, "", 4,
                                                                                      tPoListItem.VENDORID, tPoListItem.VENDNAME, tPoListItem.PORDNMBR, 999, "",
                                                                                      tPoListItem.ITEMNMBR, tPoListItem.ITEMDESC, tPoListItem.ITEMNMBR, tPoListItem.ITEMDESC,
-                                                                                     0, 0, tPoListItem.QUANTITY, 0, 0, 0, pendingDevRqs, 0, 0, linkedTxnDate, DateTime.Now.Date,
+                                                                                     0, 0, tPoListItem.QUANTITY, 0, 0, 0, qtyOnHand, 0, 0, linkedTxnDate, DateTime.Now.Date,
                                                                                      tPoListItem.VENDORID, tPoListItem.VENDNAME, tPoListItem.QUANTITY, tPoListItem.PRMDATE, ""));
                                             }
                                             quantityOrdered = 0;
@@ -2350,7 +2350,7 @@ namespace velmeNia
             DateTime startDateCutOff = DateTime.Now.Date.Subtract(twoYrs);
 
             decimal quantity = 0;
-            decimal pendingDevRqs = 0;
+            decimal qtyOnHand = 0;
 
             bool buildIsPending = false;
             string packingSlip = "";
@@ -2424,10 +2424,10 @@ namespace velmeNia
                                 {
                                     tPoListItem.QUANTITY = quantity;
 
-                                    pendingDevRqs = qbLib.gfGetItemQOH("", tPoListItem.ITEMNMBR, ref rtn_msg, out packingSlip);
+                                    qtyOnHand = qbLib.gfGetItemQOH("", tPoListItem.ITEMNMBR, ref rtn_msg, out packingSlip);
                                     explosionDTL.Add(new explosionWorkDetail(tPoListItem.PRMDATE, "", 4,
                                                                              "", "", tPoListItem.PORDNMBR, 888, "", tPoListItem.ITEMNMBR, tPoListItem.ITEMDESC, tPoListItem.ITEMNMBR, tPoListItem.ITEMDESC,
-                                                                             0, 0, tPoListItem.QUANTITY, 0, 0, 0, pendingDevRqs, 0, 0, DateTime.Now.Date, DateTime.Now.Date,
+                                                                             0, 0, tPoListItem.QUANTITY, 0, 0, 0, qtyOnHand, 0, 0, DateTime.Now.Date, DateTime.Now.Date,
                                                     "", "", tPoListItem.QUANTITY, tPoListItem.PRMDATE, ""));
                                     quantity = 0;
 
