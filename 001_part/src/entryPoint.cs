@@ -383,9 +383,9 @@ namespace gfMarsAccessVerification
 
         public string getSubscriptionId(string accessKey)
         {
-            string rights = cl2.gfGetRegistrationUserId(accessKey);
+            string subscriptionId = cl2.gfGetRegistrationUserId(accessKey);
 
-            return rights;
+            return subscriptionId;
         }
 
         public string updateRegistrationAccessRights(string rowKey, string accessRights, string subscriptionId)  //-change versioning
