@@ -80,6 +80,17 @@ namespace MARS.Tests
             Assert.Equal(shipDate.AddDays(-5), bolts.SHIPDATE);
             Assert.Equal("Ground", bolts.SHIPMODE);
             Assert.Equal("MRP complete: " + main.explosionDTL.Count + " requirement lines.", StatusText());
+
+            // Each assembly's component lines are listed once: Widget's two and Frame's one.
+            ArrayList sales = new ArrayList(), itemMaster = new ArrayList(), itemAssembly = new ArrayList();
+            string msg = "", response = "";
+            EventArgs e = EventArgs.Empty;
+            Form2 frm = new Form2();
+            gfMRPLib mrp = new gfMRPLib();
+            mrp.gfRetrieveCustomerRequirements(mbsParms.scheduleStartDate, ref msg, ref response, main, ref frm, ref sales, ref e);
+            mrp.gfBuildItemTables(ref msg, ref response, main, ref frm, ref sales, ref itemMaster, ref itemAssembly, ref e);
+            mrp.gfExplodeAllBomsInItemMaster(ref msg, ref response, main, ref frm, ref itemMaster, ref itemAssembly, ref e);
+            Assert.Equal(3, itemAssembly.Count);
         }
 
         private string StatusText()
@@ -156,12 +167,36 @@ namespace MARS.Tests
         }
 
         [Fact]
+        public void OpenPurchaseOrderLinesKeepTheirOwnPromiseDates()
+        {
+            TestCompany.Open(TestCompany.Lists + TestCompany.SalesOrder("SO1", "1001", today, ship, "C1", "", "I1", "Bolt", 60) +
+                PurchaseOrder("P1", "I1", "Bolt", 5, null) + PurchaseOrder("P2", "I1", "Bolt", 5, null).Replace("<ServiceDate>" + ship + "</ServiceDate>", ""));
+            main.gfRunMRP();
+
+            Assert.Equal(shipDate.AddDays(-5), Rows("Bolt", 4).Single(r => r.PONUMBER == "P1").ReqShipDate);
+            Assert.Equal(new DateTime(), Rows("Bolt", 4).Single(r => r.PONUMBER == "P2").ReqShipDate);
+        }
+
+        [Fact]
         public void NoCompanyFileOpenIsTheCodesMessage()
         {
             TestCompany.Close();
+            mbsParms.deleteOpenPoCutOffDate = true;
             main.gfRunMRP();
             Assert.Contains("Could not start QuickBooks", StatusText());
             Assert.Empty(main.explosionDTL);
+
+            string msg = "", response = "";
+            ArrayList explosionDTL = new ArrayList();
+            EventArgs e = EventArgs.Empty;
+            Form2 frm = new Form2();
+            gfMRPLib mrp = new gfMRPLib();
+            Assert.False(mrp.gfItemIsAssembly("A1", ref e));
+            mrp.gfGetOpenPurchaseOrders(ref msg, ref response, ref explosionDTL, main, ref frm, ref e);
+            Assert.Contains("Could not start QuickBooks", msg);
+            msg = "";
+            mrp.gfGetPendingBuilds(ref msg, ref response, ref explosionDTL, main, ref frm, ref e);
+            Assert.Contains("Could not start QuickBooks", msg);
         }
 
         [Fact]
@@ -178,6 +213,9 @@ namespace MARS.Tests
             Form2 frm = new Form2();
             gfMRPLib mrp = new gfMRPLib();
             mrp.gfProcessCustomerRequirements(ref msg, ref response, main, ref frm, ref none, ref explosionSUM, ref explosionDTL, ref none, ref none, ref e);
+            Assert.Empty(explosionDTL);
+            mrp.gfDeleteMatchedEstimates(ref explosionDTL, main, ref frm);
+            mrp.gfComputeSuggestedOrders(ref explosionDTL, main, ref frm);
             Assert.Empty(explosionDTL);
         }
 
@@ -223,6 +261,14 @@ namespace MARS.Tests
             Assert.Equal("Air", mrp.gfGetShipMode("V1", new DateTime(2027, 2, 1), new DateTime(2027, 1, 20)));
             Assert.Equal("Ground", mrp.gfGetShipMode("V1", new DateTime(2027, 1, 1), new DateTime(2027, 1, 20)));
             Assert.Equal(5, mrp.gfGetVendorLeadTime("V1"));
+
+            // Summaries sort by user, and finished goods first within a user.
+            ArrayList summaries = new ArrayList();
+            foreach (string userFlag in new[] { "B0", "A1", "B1", "A0" })
+                summaries.Add(new explosionWorkSummary(userFlag.Substring(0, 1), "", "", "", "", "", "", 0, 0, 0, 0, 0, 0, 0, userFlag[1] - '0', 0));
+            explosionWorkSummary.sortOrder = explosionWorkSummary.sortMethod.useridFinishedGood;
+            summaries.Sort();
+            Assert.Equal("A1 A0 B1 B0", string.Join(" ", summaries.Cast<explosionWorkSummary>().Select(s => s.USERID + s.FSHGDFLG)));
         }
     }
 }

@@ -249,7 +249,11 @@ namespace velmeNia
                 switch (_sortOrder)
                 {
                     case sortMethod.useridFinishedGood:
-                        return -_FSHGDFLG.CompareTo(other.FSHGDFLG);
+                        if (_USERID == other.USERID)
+                        {
+                            return -_FSHGDFLG.CompareTo(other.FSHGDFLG);
+                        }
+                        return _USERID.CompareTo(other.USERID);
 
                     case sortMethod.FinishedGood:
                         return _FSHGDFLG.CompareTo(other.FSHGDFLG);

@@ -216,7 +216,7 @@ namespace velmeNia
                                     }
                                 }
                             }
-                            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / invoiceRetNodes.Count + 1), 4);
+                            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (invoiceRetNodes.Count + 1)), 4);
                             if (frmBarUpdate == 0) frmBarUpdate = Convert.ToDecimal(0.001);
 
                             if (frmBarUpdate * i < 101)
@@ -427,7 +427,7 @@ namespace velmeNia
                                     }
                                 }
                             }
-                            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / salesOrderRetNodes.Count + 1), 4);
+                            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (salesOrderRetNodes.Count + 1)), 4);
                             if (frmBarUpdate == 0) frmBarUpdate = Convert.ToDecimal(0.001);
 
                             if (frmBarUpdate * i < 101)
@@ -609,7 +609,7 @@ namespace velmeNia
                                 }
                             }
 
-                            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / estimateRetNodes.Count + 1), 4);
+                            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (estimateRetNodes.Count + 1)), 4);
                             if (frmBarUpdate == 0) frmBarUpdate = Convert.ToDecimal(0.001);
 
                             if (frmBarUpdate * i < 101)
@@ -701,7 +701,7 @@ namespace velmeNia
                     }
                 }
 
-                frmBarUpdate = Math.Round(Convert.ToDecimal(100 / sales.Count + 1), 4);
+                frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (sales.Count + 1)), 4);
                 if (frmBarUpdate == 0) frmBarUpdate = Convert.ToDecimal(0.001);
 
                 if (frmBarUpdate * i < 101)
@@ -750,7 +750,7 @@ namespace velmeNia
                                 tItemMaster.MINIMUMORDERQTY, tItemMaster.NORMALSHIPMODE, tItemMaster.RUSHSHIPMODE,
                                 0, 0));
                     }
-                    frmBarUpdate = Math.Round(Convert.ToDecimal(100 / itemMaster.Count + 1), 4);
+                    frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (itemMaster.Count + 1)), 4);
                     if (frmBarUpdate == 0) frmBarUpdate = Convert.ToDecimal(0.001);
 
                     if (frmBarUpdate * i < 101)
@@ -786,12 +786,12 @@ namespace velmeNia
             qbLib.gfGetItemInventoryAssemblyXML("", itemNbr.Trim(), ref errStatus, ref invAssXML, ref e);
 
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
-            xmlDoc.LoadXml(invAssXML);
+            if (invAssXML.Trim().Length > 0) xmlDoc.LoadXml(invAssXML);
 
             // There may be multiple response records in the returned recordset, so find the one we are interested in 
             XmlNodeList xmlRSList = xmlDoc.GetElementsByTagName("ItemInventoryAssemblyQueryRs");
 
-            string statusCode = xmlRSList.Item(0).Attributes.Item(1).InnerText;
+            string statusCode = (xmlRSList.Count > 0) ? xmlRSList.Item(0).Attributes.Item(1).InnerText : "";
 
             Console.WriteLine("For item " + itemNbr + ": " + statusCode);
 
@@ -1114,7 +1114,7 @@ namespace velmeNia
 
             purchaseUnits = gfGetPurchaseUnitsForPO(itemNmbr);
             qbLib.gfGetItemCost("", itemNmbr, ref itemCost, ref itemPrice, ref rtn_msg);
-            itemMaster.Add(new itemMaster(itemNmbr, itemName, qtyOnHand, reorderLvl, finishedGoodFlag, needToExplode,
+            itemMaster.Add(new itemMaster(itemNmbr, itemName, qtyOnHand, reorderLvl, finishedGoodFlag, (finishedGoodFlag == 1) ? 0 : needToExplode,
                     prefVendId, prefVendName, itemType, shipLeadTime, prodLeadTime, (int)purchaseUnits, normalShipMode, rushShipMode, itemCost, 0));
             if (finishedGoodFlag == 1)
             {
@@ -1555,7 +1555,9 @@ namespace velmeNia
             catch (Exception ex)
             {
                 cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfDeleteOpenPOs", "Error", "Error retrieving open POs: \n" + ex.ToString());
+                return;
             }
+            if (rtn_msg.Length > 5) return;
 
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(response);
@@ -1598,7 +1600,7 @@ namespace velmeNia
                                 if (xmlNode.InnerText.Trim() == "MARSPO")
                                 {
                                     qbLib.gfDeleteTxn("PurchaseOrder", lTxnID, ref rtn_msg, ref response);
-                                    frmBarUpdate = Math.Round(Convert.ToDecimal(100 / purchaseOrderRetNodes.Count + 1), 4);
+                                    frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (purchaseOrderRetNodes.Count + 1)), 4);
                                     if (frmBarUpdate == 0) frmBarUpdate = Convert.ToDecimal(0.001);
 
                                     if (frmBarUpdate * i < 101)
@@ -1643,10 +1645,11 @@ namespace velmeNia
 
             explosionWorkDetail.sortOrder = explosionWorkDetail.sortMethod.ItemPonumberType;
             explosionDTL.Sort();
+            if (explosionDTL.Count == 0) return;
 
             tExplosionDTL2 = (explosionWorkDetail)explosionDTL[0];
 
-            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / explosionDTL.Count + 1), 4);
+            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (explosionDTL.Count + 1)), 4);
 
             for (int i = 1; i < explosionDTL.Count; i++)
             {
@@ -1707,8 +1710,9 @@ namespace velmeNia
 
             explosionWorkDetail.sortOrder = explosionWorkDetail.sortMethod.ItemDateType;
             explosionDTL.Sort();
+            if (explosionDTL.Count == 0) return;
             string vendorMsg = "";
-            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / explosionDTL.Count + 1), 4);
+            frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (explosionDTL.Count + 1)), 4);
 
             for (int i = 0; i < explosionDTL.Count; i++)
             {
@@ -2157,7 +2161,10 @@ namespace velmeNia
             catch (Exception ex)
             {
                 cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetOpenPurchaseOrders", "Error", "Error: \n" + ex.ToString());
+                rtn_msg = ex.Message;
+                return;
             }
+            if (rtn_msg.Length > 5) return;
 
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(response);
@@ -2232,6 +2239,7 @@ namespace velmeNia
                             }
                             else if (xmlNode.Name.Equals("PurchaseOrderLineRet"))
                             {
+                                tPoListItem.PRMDATE = new DateTime();
                                 foreach (XmlNode childNode in xmlNode.ChildNodes)
                                 {
                                     if (childNode.Name.Equals("ItemRef"))
@@ -2304,7 +2312,7 @@ namespace velmeNia
                             }
                         }
 
-                        frmBarUpdate = Math.Round(Convert.ToDecimal(100 / purchaseOrderRetNodes.Count + 1), 4);
+                        frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (purchaseOrderRetNodes.Count + 1)), 4);
                         if (frmBarUpdate == 0) frmBarUpdate = Convert.ToDecimal(0.001);
 
                         if (frmBarUpdate * i < 101)
@@ -2362,7 +2370,10 @@ namespace velmeNia
             catch (Exception ex)
             {
                 cloudClient.gfMnpBuildEventLogRecord(accessKey, "gfMRPLib", "gfGetPendingBuilds", "Error", "Error: \n" + ex.ToString());
+                rtn_msg = ex.Message;
+                return;
             }
+            if (rtn_msg.Length > 5) return;
 
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(response);
@@ -2435,7 +2446,7 @@ namespace velmeNia
                             }
                         }
 
-                        frmBarUpdate = Math.Round(Convert.ToDecimal(100 / purchaseOrderRetNodes.Count + 1), 4);
+                        frmBarUpdate = Math.Round(Convert.ToDecimal(100 / (purchaseOrderRetNodes.Count + 1)), 4);
                         if (frmBarUpdate == 0) frmBarUpdate = Convert.ToDecimal(0.001);
 
                         if (frmBarUpdate * i < 101)
