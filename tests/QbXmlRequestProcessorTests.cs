@@ -257,6 +257,7 @@ namespace MARS.Tests
             qb.gfGetSalesOrdersXML(DateTime.Now, ref msg, ref response, ref e);
             Assert.Contains("Could not start QuickBooks", msg);
             Assert.Equal("", qb.gfGetCompanyName(ref msg));
+            Assert.Throws<System.Runtime.InteropServices.COMException>(() => qb.gfBuildAssemblyQuery("B-1"));
         }
     }
 }

@@ -1393,6 +1393,7 @@ namespace belroTro
 
 	public void gfBuildAssemblyQuery(string refNumber)
 	{
+		bool ProgramSessionBegun = false;
 		bool IsConnectionOpen = false;
 		QBSessionManager sessionManager = null;
 
@@ -1431,10 +1432,12 @@ namespace belroTro
 			sessionManager.OpenConnection("", "MARS Build Assembly Query");
 			IsConnectionOpen = true;
 			sessionManager.BeginSession("", ENOpenMode.omDontCare);
+			ProgramSessionBegun = true;
 			IMsgSetResponse responseMsgSet = sessionManager.DoRequests(requestMsgSet);
 
 			// Uninitialize
 			sessionManager.EndSession();
+			ProgramSessionBegun = false;
 			sessionManager.CloseConnection();
 			IsConnectionOpen = false;
 
@@ -1465,11 +1468,12 @@ namespace belroTro
 		}
 		catch(Exception ex1)
 		{
-			sessionManager.EndSession();
+			if (ProgramSessionBegun) sessionManager.EndSession();
 			if (IsConnectionOpen)
 			{
 				sessionManager.CloseConnection();
 			}
+			throw;
 		}
 
 	}
@@ -3340,8 +3344,6 @@ namespace belroTro
 				{
 					tw.WriteLine(saveEx.ToString());
 					tw.Flush();
-					tw.Close();
-					tw = null;
 				}
 
 
